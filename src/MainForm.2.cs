@@ -255,28 +255,28 @@ namespace BrameRo.PTTool
             // The credit follows the restored selections. It compares each control's Text, which
             // for an index-restored combo box is the text of the selected item. Moving this block
             // above the restores would test empty or designer-default text instead.
-            if (CmbCvsMenu.Text.ToString() == "SampleUiMaker" || CmbShopMenu.Text.ToString() == "SampleUiMaker")
+            if (CmbCvsMenu.Text.ToString() == "UiArtist" || CmbShopMenu.Text.ToString() == "UiArtist")
             {
                 LnkAuthUiCvs.Visible = true;
-                LnkAuthUiCvs.Text = "SampleUiMaker";
+                LnkAuthUiCvs.Text = "UiArtist";
             }
             // This is the exact negation of the check above, so exactly one of the two blocks
             // runs. The link is either shown with the name or hidden with its text cleared.
-            if (CmbCvsMenu.Text.ToString() != "SampleUiMaker" && CmbShopMenu.Text.ToString() != "SampleUiMaker")
+            if (CmbCvsMenu.Text.ToString() != "UiArtist" && CmbShopMenu.Text.ToString() != "UiArtist")
             {
                 LnkAuthUiCvs.Visible = false;
                 LnkAuthUiCvs.Text = "";
             }
             // One link credits the same author for any of three interface choices. It is shown if
             // at least one of them is picked.
-            if (CmbABswitch.Text.ToString() == "SampleUiMaker" || CmbUIswitcher.Text.ToString() == "SampleUiMaker" || CmbHmsBars.Text.ToString() == "SampleUiMaker")
+            if (CmbABswitch.Text.ToString() == "UiArtist" || CmbUIswitcher.Text.ToString() == "UiArtist" || CmbHmsBars.Text.ToString() == "UiArtist")
             {
                 LnkAuthUi.Visible = true;
-                LnkAuthUi.Text = "SampleUiMaker";
+                LnkAuthUi.Text = "UiArtist";
             }
             // This is the complement of the check above. The link is hidden and cleared only when
             // none of the three controls holds that name.
-            if (CmbABswitch.Text.ToString() != "SampleUiMaker" && CmbUIswitcher.Text.ToString() != "SampleUiMaker" && CmbHmsBars.Text.ToString() != "SampleUiMaker")
+            if (CmbABswitch.Text.ToString() != "UiArtist" && CmbUIswitcher.Text.ToString() != "UiArtist" && CmbHmsBars.Text.ToString() != "UiArtist")
             {
                 LnkAuthUi.Visible = false;
                 LnkAuthUi.Text = "";

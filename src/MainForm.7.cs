@@ -174,7 +174,7 @@ namespace BrameRo.PTTool {
             "smoke",
             "meter",
             "meter-dark",
-            "ThreeMinutes4Play"});
+            "UiArtist"});
             this.CmbHmsBars.Location = new System.Drawing.Point(3, 145);
             this.CmbHmsBars.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CmbHmsBars.Name = "CmbHmsBars";
@@ -254,6 +254,27 @@ namespace BrameRo.PTTool {
             this.CmbABswitch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmbABswitch.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.CmbABswitch.FormattingEnabled = true;
+            this.CmbABswitch.Items.AddRange(new object[] {
+            "",
+            "original",
+            "kpt",
+            "bpt",
+            "ui5-black",
+            "ui5-blue",
+            "ui5-green",
+            "ui5-red",
+            "ui6-clear",
+            "ui6-black",
+            "ui6-blue",
+            "ui6-green",
+            "ui6-red",
+            "ui6-lt-red",
+            "ui7-black",
+            "ui7-blue",
+            "ui7-green",
+            "ui7-red",
+            "ui7-clear",
+            "UiArtist"});
             this.CmbABswitch.Location = new System.Drawing.Point(130, 36);
             this.CmbABswitch.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CmbABswitch.Name = "CmbABswitch";
@@ -266,6 +287,17 @@ namespace BrameRo.PTTool {
             this.CmbUIswitcher.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmbUIswitcher.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.CmbUIswitcher.FormattingEnabled = true;
+            this.CmbUIswitcher.Items.AddRange(new object[] {
+            "",
+            "original",
+            "kpt",
+            "bpt",
+            "ui6",
+            "ui7-black",
+            "ui7-blue",
+            "ui7-green",
+            "ui7-red",
+            "UiArtist"});
             this.CmbUIswitcher.Location = new System.Drawing.Point(6, 36);
             this.CmbUIswitcher.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CmbUIswitcher.Name = "CmbUIswitcher";
@@ -507,6 +539,17 @@ namespace BrameRo.PTTool {
             this.CmbCvsMenu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmbCvsMenu.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.CmbCvsMenu.FormattingEnabled = true;
+            this.CmbCvsMenu.Items.AddRange(new object[] {
+            "",
+            "original",
+            "kpt",
+            "bpt",
+            "ui6",
+            "ui7-black",
+            "ui7-blue",
+            "ui7-green",
+            "ui7-red",
+            "UiArtist"});
 
             this.CmbCvsMenu.Location = new System.Drawing.Point(10, 123);
             this.CmbCvsMenu.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
