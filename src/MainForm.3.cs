@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -828,6 +830,471 @@ namespace BrameRo.PTTool
             {
                 System.Diagnostics.Process.Start("http://ui-artist.example/");
             }
+        }
+        #endregion
+
+        #region Buttons
+
+        /// <summary>
+        /// The chosen folder is saved at once, so the next start shows it again. PatchManager
+        /// builds every target path on it.
+        /// </summary>
+        private void BtnFolder_Click(System.Object sender, System.EventArgs e)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    Settings.Default.FolderPath = dialog.SelectedPath;
+                    lblFolderPath.Text = dialog.SelectedPath;
+                    Settings.Default.Save();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The map grid preview reads the client version from the setting, not from this box.
+        /// </summary>
+        private void CmbPTver_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        {
+            Settings.Default.PTver = CmbPTver.Text;
+        }
+
+        /// <summary>
+        /// Saves every choice, the mirror of MainForm_Load, then copies the patch each choice
+        /// names into the game folder. A blank choice applies nothing.
+        /// </summary>
+        private void BtnApply_Click(System.Object sender, System.EventArgs e)
+        {
+            Settings.Default.FlagSereneo = CmbSereneo.Text;
+            Settings.Default.FlagFadeo = CmbFadeo.Text;
+            Settings.Default.FlagSparky = CmbSparky.Text;
+            Settings.Default.FlagRaidient = CmbRaidient.Text;
+            Settings.Default.FlagTransparo = CmbTransparo.Text;
+            Settings.Default.FlagMurky = CmbMurky.Text;
+            Settings.Default.FlagDevine = CmbDevine.Text;
+            Settings.Default.FlagCelesto = CmbCelesto.Text;
+            Settings.Default.FlagMirage = CmbMirage.Text;
+            Settings.Default.FlagInferna = CmbInferna.Text;
+            Settings.Default.FlagEnigma = CmbEnigma.Text;
+            Settings.Default.FlagBellum = CmbBellum.Text;
+            Settings.Default.FlagOrdo = CmbOrdo.Text;
+            Settings.Default.FlagGemma = CmbGemma.Text;
+            Settings.Default.FlagPurus = CmbPurus.Text;
+            Settings.Default.FlagVeritas = CmbVeritas.Text;
+            Settings.Default.FlagJera = cmbJera.Text;
+            Settings.Default.FlagSol = cmbSol.Text;
+            Settings.Default.FlagGuardForce = cmbGuardForce.Text;
+            Settings.Default.FlagTeraForce = cmbTeraForce.Text;
+            Settings.Default.FlagCoin = cmbCoin.Text;
+            Settings.Default.FlagCrystalRegular = cmbCrystalRegular.Text;
+            Settings.Default.FlagCrystalKel = cmbCrystalKel.Text;
+            Settings.Default.FlagCrystalVal = cmbCrystalVal.Text;
+            Settings.Default.FlagCrystalTul = cmbCrystalTul.Text;
+            Settings.Default.FlagPlife = cmbPlife.Text;
+            Settings.Default.FlagPstam = cmbPstam.Text;
+            Settings.Default.FlagPmana = cmbPmana.Text;
+            Settings.Default.CoStick = cmbFlagStick.Text;
+            Settings.Default.CoUstick = cmbFlagUstick.Text;
+            Settings.Default.CoUsum = cmbFlagUsum.Text;
+            Settings.Default.BossScrolls = cmbFlagScrolls.Text;
+            Settings.Default.FlagMokova = cmbMokova.Text;
+            Settings.Default.FlagDraxos = cmbDraxos.Text;
+            Settings.Default.FlagGreedy = cmbGreedy.Text;
+            Settings.Default.FlagKelvesu = cmbKelvesu.Text;
+            Settings.Default.FlagTulla = cmbTulla.Text;
+            Settings.Default.FlagValento = cmbValento.Text;
+            Settings.Default.FlagDevilShy = cmbDevilShy.Text;
+            Settings.Default.FlagRuneR1 = cmbRuneR1.Text;
+            Settings.Default.FlagRuneR2 = cmbRuneR2.Text;
+            Settings.Default.FlagRuneR3 = cmbRuneR3.Text;
+            Settings.Default.FlagRuneR4 = cmbRuneR4.Text;
+            Settings.Default.FlagRuneY1 = cmbRuneY1.Text;
+            Settings.Default.FlagRuneY2 = cmbRuneY2.Text;
+            Settings.Default.FlagRuneY3 = cmbRuneY3.Text;
+            Settings.Default.FlagRuneY4 = cmbRuneY4.Text;
+            Settings.Default.FlagRuneB1 = cmbRuneB1.Text;
+            Settings.Default.FlagRuneB2 = cmbRuneB2.Text;
+            Settings.Default.FlagRuneB3 = cmbRuneB3.Text;
+            Settings.Default.FlagRuneB4 = cmbRuneB4.Text;
+            Settings.Default.FlagRuneG1 = cmbRuneG1.Text;
+            Settings.Default.FlagRuneG2 = cmbRuneG2.Text;
+            Settings.Default.FlagRuneG3 = cmbRuneG3.Text;
+            Settings.Default.FlagRuneG4 = cmbRuneG4.Text;
+            Settings.Default.FlagRuneP1 = cmbRuneP1.Text;
+            Settings.Default.FlagRuneP2 = cmbRuneP2.Text;
+            Settings.Default.FlagRuneP3 = cmbRuneP3.Text;
+            Settings.Default.FlagRuneP4 = cmbRuneP4.Text;
+            Settings.Default.AmMys = cmbAmMys.Text;
+            Settings.Default.AmMys1 = cmbAmMys1.Text;
+            Settings.Default.AmMys2 = cmbAmMys2.Text;
+            Settings.Default.AmMys3 = cmbAmMys3.Text;
+            Settings.Default.AmGuid = cmbAmGuid.Text;
+            Settings.Default.AmGuid1 = cmbAmGuid1.Text;
+            Settings.Default.AmVerus = cmbAmVerus.Text;
+            Settings.Default.RiMys = cmbRingMys.Text;
+            Settings.Default.RiMys1 = cmbRingMys1.Text;
+            Settings.Default.RiMys2 = cmbRingMys2.Text;
+            Settings.Default.RiMys3 = cmbRingMys3.Text;
+            Settings.Default.RiGuid = cmbRingGuid.Text;
+            Settings.Default.RiGuid1 = cmbRingGuid1.Text;
+            Settings.Default.RiVerus = cmbRingVerus.Text;
+            Settings.Default.FlagStamB = cmbStamB.Text;
+            Settings.Default.FlagManaB = cmbManaB.Text;
+            Settings.Default.FlagSecretBox = cmbSecretBox.Text;
+            Settings.Default.FlagLuckyBag = cmbLuckyBag.Text;
+            Settings.Default.FlagWaterM = cmbWaterM.Text;
+            Settings.Default.FlagBallPot = cmbBallPot.Text;
+            Settings.Default.FlagSchool = cmbSchool.SelectedIndex;
+            Settings.Default.FlagPumPot = cmbPumPot.SelectedIndex;
+            Settings.Default.FlagPumBox = cmbPumBox.SelectedIndex;
+            Settings.Default.FlagMapleR = cmbMapleR.SelectedIndex;
+            Settings.Default.FlagMechaBox = cmbMechaBox.SelectedIndex;
+            Settings.Default.FlagSantaRm = cmbSantaRm.SelectedIndex;
+            Settings.Default.FlagSantaRf = cmbSantaRf.SelectedIndex;
+            Settings.Default.FlagSantaGm = cmbSantaGm.SelectedIndex;
+            Settings.Default.FlagSantaGf = cmbSantaGf.SelectedIndex;
+            Settings.Default.FlagChristmasBox = cmbChristmasBox.SelectedIndex;
+            Settings.Default.FlagLovely = cmbLovely.SelectedIndex;
+            Settings.Default.FlagSmilePot = cmbSmilePot.Text;
+            Settings.Default.FlagLovePot = cmbLovePot.Text;
+            Settings.Default.FlagSadPot = cmbSadPot.Text;
+            Settings.Default.FlagCutePot = cmbCutePot.Text;
+            Settings.Default.FlagSheepPot = cmbSheepPot.Text;
+            Settings.Default.FlagExpUp = cmbExpUp.Text;
+            Settings.Default.FlagManaRech = cmbManaRech.Text;
+            Settings.Default.FlagStamRed = cmbStamRed.Text;
+            Settings.Default.FlagVampCus = cmbVampCus.Text;
+            Settings.Default.FlagSupVamp = cmbSupVamp.Text;
+            Settings.Default.FlagPhxPet = cmbPhxPet.Text;
+            Settings.Default.FlagFoBS = cmbFoBS.SelectedIndex;
+            Settings.Default.FlagRebirth = cmbRebirth.SelectedIndex;
+            Settings.Default.AgingEssM = cmbEoAm.SelectedIndex;
+            Settings.Default.AgingEssH = cmbEoAh.SelectedIndex;
+            Settings.Default.AgingEssS = cmbEoAS.SelectedIndex;
+            Settings.Default.FlagBait = cmbBait.Text;
+            Settings.Default.FlagWyvern = cmbWyvern.Text;
+            Settings.Default.FlagPhoenixAr = cmbPhoenixAr.Text;
+            Settings.Default.FlagFrenzyAr = cmbFrenzyAr.Text;
+            Settings.Default.FlagHighlandAr = cmbHighlandAr.Text;
+            Settings.Default.FlagCronusAr = cmbCronusAr.Text;
+            Settings.Default.FlagMythAr = cmbMythAr.Text;
+            Settings.Default.FlagDeadly = cmbDeadly.Text;
+            Settings.Default.FlagFlame = cmbFlame.Text;
+            Settings.Default.FlagVerus = cmbVerus.Text;
+            Settings.Default.FlagAbyss = cmbAbyss.Text;
+            Settings.Default.FlagVertex = cmbVertexAr.Text;
+            Settings.Default.IfacePots = CmbPots.SelectedIndex;
+            Settings.Default.IfaceHmsBars = CmbHmsBars.SelectedIndex;
+            Settings.Default.IfaceCursor = CmbCursor.Text;
+            Settings.Default.IfaceMapGrid = CmbMapGrid.Text;
+            Settings.Default.IfaceMobHp = CmbMobHp.SelectedIndex;
+            Settings.Default.UiSwitch = CmbUIswitcher.SelectedIndex;
+            Settings.Default.AbSwitch = CmbABswitch.SelectedIndex;
+            Settings.Default.AgeMeter = CmbAgeMeter.SelectedIndex;
+            Settings.Default.DiaBox = CmbDiaBox.SelectedIndex;
+            Settings.Default.ShopMenu = CmbShopMenu.Text;
+            Settings.Default.CvsMenu = CmbCvsMenu.SelectedIndex;
+            Settings.Default.BGMfix = CmbBGM.SelectedIndex;
+            Settings.Default.SndEffFix = CmbSE.SelectedIndex;
+            Settings.Default.Snow = CmbSnow.SelectedIndex;
+            Settings.Default.Fireball = CmbFireball.SelectedIndex;
+            Settings.Default.FixMaForTime = cmbMaForTime.SelectedIndex;
+            Settings.Default.FixMaForPic = cmbMaForPic.SelectedIndex;
+            Settings.Default.FixLogin = chkFixLogin.Checked;
+            Settings.Default.FixHV = CmbFixHV.SelectedIndex;
+            Settings.Default.FixGB = CmbFixGB.SelectedIndex;
+            Settings.Default.VLheart = CmbVLheart.SelectedIndex;
+            Settings.Default.Bruce = CmbBruce.SelectedIndex;
+            Settings.Default.FixPKaa = CmbPKaa.SelectedIndex;
+            Settings.Default.Masks = CmbMasks.Text;
+            Settings.Default.PhoenixPet = CmbPhoenixPet.Text;
+            Settings.Default.EZbuff = CmbEZbuff.SelectedIndex;
+            Settings.Default.VanBuff = CmbVanBuff.SelectedIndex;
+            Settings.Default.FixES = cmbFixES.Text;
+            Settings.Default.Fix108A = cmbFix108A.SelectedIndex;
+            Settings.Default.Fix112j = cmbFix112j.SelectedIndex;
+            Settings.Default.Fix2Hswords = cmbFix2Hswords.Text;
+            Settings.Default.Fix125H = cmbFix125H.SelectedIndex;
+            Settings.Default.Fix120P = cmbFix120P.SelectedIndex;
+            Settings.Default.Fix120m = cmbFix120m.SelectedIndex;
+            Settings.Default.Big125s = cmb125s.SelectedIndex;
+            Settings.Default.Fix100dg = cmb100dg.SelectedIndex;
+            Settings.Default.FixClaws = cmbFixClaws.Text;
+            Settings.Default.FixAbysh = cmbFixAbysh.Text;
+            Settings.Default.InvMaSh = cmbInvMaSh.SelectedIndex;
+            Settings.Default.InvTc = cmbInvTc.SelectedIndex;
+            Settings.Default.InvPi = cmbInvPi.SelectedIndex;
+            Settings.Default.SkillBabel = CmbSklBabel.SelectedIndex;
+            Settings.Default.SkillChaCar = CmbSklChaCar.SelectedIndex;
+            Settings.Default.SkillDMach = CmbSklDMach.SelectedIndex;
+            Settings.Default.SkillDrkSp = CmbSklDrkSp.SelectedIndex;
+            Settings.Default.SkillDrax = CmbSklDrax.SelectedIndex;
+            Settings.Default.SkillFury = CmbSklFury.SelectedIndex;
+            Settings.Default.SkillGreedy = CmbSklGreedy.SelectedIndex;
+            Settings.Default.SkillKelv = CmbSklKelv.SelectedIndex;
+            Settings.Default.SkillMidra = CmbSklMidra.SelectedIndex;
+            Settings.Default.SkillMokova = CmbSklMokova.SelectedIndex;
+            Settings.Default.SkillOmega = CmbSklOmega.SelectedIndex;
+            Settings.Default.SkillRatoo = CmbSklRatoo.SelectedIndex;
+            Settings.Default.SkillValen = CmbSklValen.SelectedIndex;
+            Settings.Default.SkillXetan = CmbSklXetan.SelectedIndex;
+            Settings.Default.SkillYagd = CmbSklYagd.SelectedIndex;
+            Settings.Default.FixMapleTree = CmbMapleTreeFix.Text;
+            Settings.Default.GhostSL = CmbGhostSL.Text;
+            Settings.Default.GhostAW = CmbGhostAW.Text;
+            Settings.Default.GhostSoA = CmbGhostSoA.Text;
+            Settings.Default.GhostToA = CmbGhostToA.Text;
+            Settings.Default.GhostHoF = CmbGhostHoF.Text;
+            Settings.Default.Save();
+
+            ApplyFlag(cmbFlagScrolls, "scrolls");
+            ApplyFlag(cmbGreedy, "greedy");
+            ApplyFlag(cmbKelvesu, "kelvesu");
+            ApplyFlag(cmbTulla, "tulla");
+            ApplyFlag(cmbValento, "valento");
+            ApplyFlag(cmbDevilShy, "devilshy");
+            foreach (ComboBox rune in new ComboBox[] { cmbRuneR1, cmbRuneR2, cmbRuneR3, cmbRuneR4, cmbRuneY1, cmbRuneY2, cmbRuneY3, cmbRuneY4,
+                cmbRuneB1, cmbRuneB2, cmbRuneB3, cmbRuneB4, cmbRuneG1, cmbRuneG2, cmbRuneG3, cmbRuneG4, cmbRuneP1, cmbRuneP2, cmbRuneP3, cmbRuneP4 })
+            {
+                // The box name ends in the patch's own letters and case, e.g. cmbRuneR1 -> flagRuneR1.
+                ApplyFlag(rune, rune.Name.Substring(3));
+            }
+            ApplyFlag(cmbSecretBox, "secretbox");
+            ApplyFlag(cmbStamB, "stamb");
+            ApplyFlag(cmbManaB, "manab");
+            ApplyFlag(cmbLuckyBag, "luckybag");
+            ApplyFlag(cmbWaterM, "waterm");
+            ApplyFlag(cmbBallPot, "ballpot");
+            ApplyFlag(cmbSchool, "school");
+            ApplyFlag(cmbPumPot, "pumpot");
+            ApplyFlag(cmbPumBox, "pumbox");
+            ApplyFlag(cmbMapleR, "mapler");
+            ApplyFlag(cmbMechaBox, "mechabox");
+            ApplyFlag(cmbLovely, "lovely");
+            ApplyFlag(cmbSmilePot, "smile");
+            ApplyFlag(cmbLovePot, "love");
+            ApplyFlag(cmbSadPot, "sad");
+            ApplyFlag(cmbCutePot, "cute");
+            ApplyFlag(cmbSheepPot, "sheep");
+            ApplyFlag(cmbExpUp, "exp");
+            ApplyFlag(cmbManaRech, "mprech");
+            ApplyFlag(cmbStamRed, "stmred");
+            ApplyFlag(cmbVampCus, "vmpcus");
+            ApplyFlag(cmbSupVamp, "sprcus");
+            ApplyFlag(cmbPhxPet, "phoenix");
+            ApplyFlag(cmbFoBS, "forcesnake");
+            ApplyFlag(cmbRebirth, "scrollrb");
+            ApplyFlag(cmbEoAm, "EoAm");
+            ApplyFlag(cmbEoAh, "EoAh");
+            ApplyFlag(cmbEoAS, "EoAs");
+            ApplyFlag(cmbSantaRm, "santarm");
+            ApplyFlag(cmbSantaRf, "santarf");
+            ApplyFlag(cmbSantaGm, "santagm");
+            ApplyFlag(cmbSantaGf, "santagf");
+
+            Dictionary<string, Patch> patches = PatchManager.Instance.Patches;
+            // The Christmas box is split over two flag patches and has a single undo.
+            if (cmbChristmasBox.Text == "on")
+            {
+                patches["flagchristmasbox1"].Apply();
+                patches["flagchristmasbox2"].Apply();
+            }
+            if (cmbChristmasBox.Text == "off")
+            {
+                patches["unflagchristmasbox"].Apply();
+            }
+            if (CmbMobHp.Text == "on")
+            {
+                patches["mobhpmon"].Apply();
+            }
+            if (CmbMobHp.Text == "off")
+            {
+                patches["mobhpmoff"].Apply();
+            }
+            // Positions 1 on must match the item order of the two boxes; 0 is the blank choice.
+            string[] pots = { "", "potsoriginal", "potskpt", "potsglow", "potslaxelore", "potspoke", "potsornate", "potsalchemy" };
+            if (CmbPots.SelectedIndex > 0)
+            {
+                patches[pots[CmbPots.SelectedIndex]].Apply();
+            }
+            string[] bars = { "", "hmsoriginal", "hmskpt", "hmsbubbles", "hmschars", "hmsdarkness", "hmsedition", "hmsglidin",
+                "hmslaxelore", "hmspastel", "hmssmoke", "hmsmeter", "hmsmeterdark", "hmsid3min" };
+            if (CmbHmsBars.SelectedIndex > 0)
+            {
+                patches[bars[CmbHmsBars.SelectedIndex]].Apply();
+            }
+
+            LblApply.Visible = true;
+            Timer1.Start();
+        }
+
+        /// <summary>
+        /// "on" applies flagX and "off" applies unflagX; a blank choice applies nothing.
+        /// </summary>
+        private void ApplyFlag(ComboBox box, string name)
+        {
+            if (box.Text == "on")
+            {
+                PatchManager.Instance.Patches["flag" + name].Apply();
+            }
+            if (box.Text == "off")
+            {
+                PatchManager.Instance.Patches["unflag" + name].Apply();
+            }
+        }
+
+        /// <summary>
+        /// Clears the Hidden attribute of every file in the game folder and its subfolders and
+        /// keeps the file's other attributes.
+        /// </summary>
+        private void buttonUnhide_Click(System.Object sender, System.EventArgs e)
+        {
+            foreach (string file in Directory.GetFiles(Settings.Default.FolderPath, "*", SearchOption.AllDirectories))
+            {
+                FileAttributes attributes = File.GetAttributes(file);
+                if ((attributes & FileAttributes.Hidden) == FileAttributes.Hidden)
+                {
+                    File.SetAttributes(file, attributes & ~FileAttributes.Hidden);
+                }
+            }
+        }
+
+        private void PicBellum_Click(System.Object sender, System.EventArgs e)
+        {
+        }
+        #endregion
+        #region Change All
+
+        /// <summary>
+        /// Sets every on/off box directly inside the container to the same choice; "" resets them.
+        /// </summary>
+        private void SetAllFlags(Control container, string choice)
+        {
+            foreach (ComboBox box in container.Controls.OfType<ComboBox>())
+            {
+                box.Text = choice;
+            }
+        }
+
+        private void BtnFlagSheltomOn_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(groupBox2, "on");
+        }
+
+        private void BtnFlagSheltomOff_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(groupBox2, "off");
+        }
+
+        private void BtnFlagSheltomNul_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(groupBox2, "");
+        }
+
+        private void BtnFlagRunesOn_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagRunes, "on");
+        }
+
+        private void BtnFlagRunesOff_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagRunes, "off");
+        }
+
+        private void BtnFlagRunesNul_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagRunes, "");
+        }
+
+        private void BtnFlagAmuletsOn_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagAmulet, "on");
+        }
+
+        private void BtnFlagAmuletsOff_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagAmulet, "off");
+        }
+
+        private void BtnFlagAmuletsReset_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagAmulet, "");
+        }
+
+        private void BtnFlagRingsOn_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagRing, "on");
+        }
+
+        private void BtnFlagRingsOff_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagRing, "off");
+        }
+
+        private void BtnFlagRingsReset_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagRing, "");
+        }
+
+        private void BtnFlagArmorOn_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagArmor, "on");
+        }
+
+        private void BtnFlagArmorOff_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagArmor, "off");
+        }
+
+        private void BtnFlagArmorReset_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagArmor, "");
+        }
+
+        private void BtnFlagBossItemsOn_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagBossDrop, "on");
+        }
+
+        private void BtnFlagBossItemsOff_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagBossDrop, "off");
+        }
+
+        private void BtnFlagBossItemsReset_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagBossDrop, "");
+        }
+
+        private void BtnFlagCashShopOn_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagItemShop, "on");
+        }
+
+        private void BtnFlagCashShopOff_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagItemShop, "off");
+        }
+
+        private void BtnFlagCashShopReset_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(tabFlagItemShop, "");
+        }
+
+        private void BtnFixesMonOn_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(gbFixMonsterSE, "on");
+        }
+
+        private void BtnFixesMonOff_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(gbFixMonsterSE, "off");
+        }
+
+        private void BtnFixesMonNul_Click(System.Object sender, System.EventArgs e)
+        {
+            SetAllFlags(gbFixMonsterSE, "");
         }
         #endregion
     }
