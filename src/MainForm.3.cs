@@ -1112,7 +1112,7 @@ namespace BrameRo.PTTool
             {
                 patches["mobhpmoff"].Apply();
             }
-            // Positions 1 on must match the item order of the two boxes; 0 is the blank choice.
+            // Positions 1 and up follow the item order of the two boxes; 0 is the blank choice.
             string[] pots = { "", "potsoriginal", "potskpt", "potsglow", "potslaxelore", "potspoke", "potsornate", "potsalchemy" };
             if (CmbPots.SelectedIndex > 0)
             {

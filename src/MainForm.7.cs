@@ -539,17 +539,10 @@ namespace BrameRo.PTTool {
             this.CmbCvsMenu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CmbCvsMenu.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.CmbCvsMenu.FormattingEnabled = true;
-            this.CmbCvsMenu.Items.AddRange(new object[] {
-            "",
-            "original",
-            "kpt",
-            "bpt",
-            "ui6",
-            "ui7-black",
-            "ui7-blue",
-            "ui7-green",
-            "ui7-red",
-            "UiArtist"});
+            // The CVS menus come in the same styles as the UI base, so the box lists the same items.
+            object[] uiStyles = new object[this.CmbUIswitcher.Items.Count];
+            this.CmbUIswitcher.Items.CopyTo(uiStyles, 0);
+            this.CmbCvsMenu.Items.AddRange(uiStyles);
 
             this.CmbCvsMenu.Location = new System.Drawing.Point(10, 123);
             this.CmbCvsMenu.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
