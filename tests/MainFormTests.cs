@@ -4,8 +4,6 @@ using BrameRo.PTTool.Properties;
 using Xunit;
 using static BrameRo.PTTool.Tests.TestProgram;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace BrameRo.PTTool.Tests
 {
     public class MainFormTests

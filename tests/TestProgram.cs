@@ -19,7 +19,6 @@ namespace BrameRo.PTTool.Tests
 
         static TestProgram()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Root, "config"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Root, "data"));
             foreach (string folder in new[] { "image/Sinimage/Items/Potion", "image/Sinimage/Items/DropItem", "image/Sinimage/Event" })
             {
