@@ -46,13 +46,14 @@ namespace BrameRo.PTTool
         }
 
         /// <summary>
-        /// True as soon as any one file's two hashes match, even if other files differ. A file
+        /// True when every file's two hashes match and at least one file was compared. A file
         /// whose hashes are both null or empty is skipped; an empty file list yields false.
         /// </summary>
         public bool Applied
         {
             get
             {
+                bool applied = false;
                 foreach (PatchFile pFile in this.patchFiles)
                 {
                     // A file with only one hash set still reaches the comparison, which then fails
@@ -60,14 +61,15 @@ namespace BrameRo.PTTool
                     if (!String.IsNullOrEmpty(pFile.FileHashSource) ||
                         !String.IsNullOrEmpty(pFile.FileHashTarget))
                     {
-                        if (pFile.FileHashSource == pFile.FileHashTarget)
+                        if (pFile.FileHashSource != pFile.FileHashTarget)
                         {
-                            return true;
+                            return false;
                         }
+                        applied = true;
                     }
                 }
 
-                return false;
+                return applied;
             }
         }
 

@@ -85,7 +85,7 @@ namespace BrameRo.PTTool.Tests
         }
 
         [Fact]
-        public void AppliedWantsOneMatchingFileAndSkipsFilesWithoutHashes()
+        public void AppliedWantsEveryFileToMatchAndSkipsFilesWithoutHashes()
         {
             string folder = Path.Combine(Root, "applied");
             Directory.CreateDirectory(folder);
@@ -104,6 +104,8 @@ namespace BrameRo.PTTool.Tests
             patch.PatchFiles.Add(new PatchFile(one, two));
             Assert.False(patch.Applied);
             patch.PatchFiles.Add(new PatchFile(one, same));
+            Assert.False(patch.Applied);
+            File.WriteAllText(two, "1");
             Assert.True(patch.Applied);
         }
 
