@@ -660,8 +660,8 @@ namespace BrameRo.PTTool
         }
 
         /// <summary>
-        /// Only a null text or an exact match changes the image. Any other text leaves the previous
-        /// preview.
+        /// Only the empty choice or an exact match changes the image. Any other text leaves the
+        /// previous preview.
         /// </summary>
         private void CmbPhoenixPet_SelectedIndexChanged(System.Object sender, EventArgs e)
         {
@@ -669,7 +669,7 @@ namespace BrameRo.PTTool
             string cPath = Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "7z", "fix", "monster", "phxpet");
             switch (CmbPhoenixPet.Text)
             {
-                case null:
+                case "":
                     picPhxPet.ImageLocation = cPath + @"/blank.png";
                     break;
                 case "eagle":

@@ -74,7 +74,7 @@ namespace BrameRo.PTTool.Tests
         }
 
         [Fact]
-        public void MapGridPreviewFollowsChosenVersion()
+        public void PreviewsFollowTheChoiceAndVersion()
         {
             using (MainForm form = ShowForm())
             {
@@ -87,6 +87,11 @@ namespace BrameRo.PTTool.Tests
                 grid.Text = "";
                 grid.Text = "on";
                 Assert.EndsWith("/mapgridon.png", Find<PictureBox>(form, "picMapG").ImageLocation);
+
+                ComboBox phoenix = Find<ComboBox>(form, "CmbPhoenixPet");
+                phoenix.Text = "eagle";
+                phoenix.Text = "";
+                Assert.EndsWith("/phxpet/blank.png", Find<PictureBox>(form, "picPhxPet").ImageLocation);
             }
         }
 
