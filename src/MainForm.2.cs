@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Reflection;
-using System.IO.Compression;
 
 namespace BrameRo.PTTool
 {

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Diagnostics;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Resources;
 using BrameRo.PTTool.Properties;
-using SevenZipExtractor;
 
 namespace BrameRo.PTTool
 {

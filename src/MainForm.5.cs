@@ -1,16 +1,5 @@
-#region
-
-using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO.Compression;
 using System.Windows.Forms;
-
-using BrameRo.PTTool.Properties;
-
-using SevenZipExtractor;
-
-#endregion
 
 namespace BrameRo.PTTool
 {

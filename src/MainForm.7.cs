@@ -1,13 +1,4 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
-using SevenZipExtractor;
-using BrameRo.PTTool.Properties;
-using System.ComponentModel;
-using System.Collections.Generic;
-using System.Media;
-using System.IO.Compression;
-using static System.Windows.Forms.DataFormats;
 
 namespace BrameRo.PTTool {
     public partial class MainForm : Form {

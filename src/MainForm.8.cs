@@ -1,10 +1,8 @@
-using Microsoft.Win32;
 using BrameRo.PTTool.Properties;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BrameRo.PTTool;
 
 namespace BrameRo.PTTool
 {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using BrameRo.PTTool.Properties;
-using System.Resources;
 
 namespace BrameRo.PTTool
 {

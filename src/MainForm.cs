@@ -1,9 +1,4 @@
-using System.IO;
-using System.IO.Compression;
-using System.Resources;
 using System.Windows.Forms;
-using BrameRo.PTTool;
-using File = System.IO.File;
 
 namespace BrameRo.PTTool
 {
