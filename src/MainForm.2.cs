@@ -237,9 +237,7 @@ namespace BrameRo.PTTool
             // The relative name is resolved against the current working directory, not the folder
             // of the executable. Starting the tool from another directory makes the check fail,
             // and the saved version text stays.
-            string ppp4 = "jalvaDor.exe";
-            FileInfo fpp4 = new FileInfo(ppp4);
-            if (File.Exists(ppp4))
+            if (File.Exists("jalvaDor.exe"))
             {
                 var v = Assembly.GetExecutingAssembly().GetName().Version;
                 labToolVer.Text = v.Major.ToString() + "." + v.Minor.ToString() + "." + v.Build.ToString();
@@ -249,33 +247,32 @@ namespace BrameRo.PTTool
             // restored choices.
             LnkAuthor.Visible = false;
             LnkProduct.Visible = false;
-            LnkProduct.Visible = false;
 
             // The credit follows the restored selections. It compares each control's Text, which
             // for an index-restored combo box is the text of the selected item. Moving this block
             // above the restores would test empty or designer-default text instead.
-            if (CmbCvsMenu.Text.ToString() == "UiArtist" || CmbShopMenu.Text.ToString() == "UiArtist")
+            if (CmbCvsMenu.Text == "UiArtist" || CmbShopMenu.Text == "UiArtist")
             {
                 LnkAuthUiCvs.Visible = true;
                 LnkAuthUiCvs.Text = "UiArtist";
             }
             // This is the exact negation of the check above, so exactly one of the two blocks
             // runs. The link is either shown with the name or hidden with its text cleared.
-            if (CmbCvsMenu.Text.ToString() != "UiArtist" && CmbShopMenu.Text.ToString() != "UiArtist")
+            if (CmbCvsMenu.Text != "UiArtist" && CmbShopMenu.Text != "UiArtist")
             {
                 LnkAuthUiCvs.Visible = false;
                 LnkAuthUiCvs.Text = "";
             }
             // One link credits the same author for any of three interface choices. It is shown if
             // at least one of them is picked.
-            if (CmbABswitch.Text.ToString() == "UiArtist" || CmbUIswitcher.Text.ToString() == "UiArtist" || CmbHmsBars.Text.ToString() == "UiArtist")
+            if (CmbABswitch.Text == "UiArtist" || CmbUIswitcher.Text == "UiArtist" || CmbHmsBars.Text == "UiArtist")
             {
                 LnkAuthUi.Visible = true;
                 LnkAuthUi.Text = "UiArtist";
             }
             // This is the complement of the check above. The link is hidden and cleared only when
             // none of the three controls holds that name.
-            if (CmbABswitch.Text.ToString() != "UiArtist" && CmbUIswitcher.Text.ToString() != "UiArtist" && CmbHmsBars.Text.ToString() != "UiArtist")
+            if (CmbABswitch.Text != "UiArtist" && CmbUIswitcher.Text != "UiArtist" && CmbHmsBars.Text != "UiArtist")
             {
                 LnkAuthUi.Visible = false;
                 LnkAuthUi.Text = "";

@@ -150,23 +150,23 @@ namespace BrameRo.PTTool
             }
             // The file name here is spelled differently from the option text. The two must not be
             // unified without renaming the file.
-            if ((CmbDiaBox.Text.ToString() == "cinzento"))
+            if (CmbDiaBox.Text == "cinzento")
             {
                 picDiaBox.ImageLocation = cPath + @"/cenzento.png";
             }
-            if ((CmbDiaBox.Text.ToString() == "gold"))
+            if (CmbDiaBox.Text == "gold")
             {
                 picDiaBox.ImageLocation = cPath + @"/gold.png";
             }
-            if ((CmbDiaBox.Text.ToString() == "grey"))
+            if (CmbDiaBox.Text == "grey")
             {
                 picDiaBox.ImageLocation = cPath + @"/grey.png";
             }
-            if ((CmbDiaBox.Text.ToString() == "bpt"))
+            if (CmbDiaBox.Text == "bpt")
             {
                 picDiaBox.ImageLocation = cPath + @"/bpt.png";
             }
-            if ((CmbDiaBox.Text.ToString() == "original"))
+            if (CmbDiaBox.Text == "original")
             {
                 picDiaBox.ImageLocation = cPath + @"/orig.png";
             }
@@ -273,14 +273,14 @@ namespace BrameRo.PTTool
             }
             // "UiArtist" is matched by text, after the index switch, so this assignment wins over
             // any image the switch set.
-            if ((CmbHmsBars.Text.ToString() == "UiArtist"))
+            if (CmbHmsBars.Text == "UiArtist")
             {
                 picHmsBars.ImageLocation = cPath + @"/id3min.png";
             }
             // The UI link is shared by the action bar, UI and bar pickers, so it is shown when any
             // of the three picks "UiArtist", not just this one. Each of the three handlers repeats
             // this check so the link stays right whichever box changed last.
-            if ((CmbABswitch.Text.ToString() == "UiArtist" | CmbUIswitcher.Text.ToString() == "UiArtist" | CmbHmsBars.Text.ToString() == "UiArtist"))
+            if (CmbABswitch.Text == "UiArtist" | CmbUIswitcher.Text == "UiArtist" | CmbHmsBars.Text == "UiArtist")
             {
                 LnkAuthUi.Visible = true;
                 LnkAuthUi.Text = "UiArtist";
@@ -289,7 +289,7 @@ namespace BrameRo.PTTool
             // This is the exact opposite of the check above: the link is hidden and its text
             // cleared only when none of the three boxes picks "UiArtist". Clearing the text also
             // stops the click handler from opening anything.
-            if ((CmbABswitch.Text.ToString() != "UiArtist" & CmbUIswitcher.Text.ToString() != "UiArtist" & CmbHmsBars.Text.ToString() != "UiArtist"))
+            if (CmbABswitch.Text != "UiArtist" & CmbUIswitcher.Text != "UiArtist" & CmbHmsBars.Text != "UiArtist")
             {
                 LnkAuthUi.Visible = false;
                 LnkAuthUi.Text = "";
@@ -363,45 +363,45 @@ namespace BrameRo.PTTool
         private void CmbShopMenu_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             string cPath = Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "7z", "shops");
-            if ((CmbShopMenu.Text.ToString() == ""))
+            if (CmbShopMenu.Text == "")
             {
                 picShopMenu.ImageLocation = cPath + @"/blank.png";
             }
             // The shop preview depends on the client picker's index as well as on the menu text.
             // Index 1 allows "original", "kpt" and "grey", and index 2 allows "bpt" and
             // "cinzento". Any other pairing leaves the previous image in place.
-            if ((CmbPTver.SelectedIndex == 1 & CmbShopMenu.Text.ToString() == "original"))
+            if (CmbPTver.SelectedIndex == 1 & CmbShopMenu.Text == "original")
             {
                 picShopMenu.ImageLocation = cPath + @"/orig.png";
             }
-            if ((CmbPTver.SelectedIndex == 1 & CmbShopMenu.Text.ToString() == "kpt"))
+            if (CmbPTver.SelectedIndex == 1 & CmbShopMenu.Text == "kpt")
             {
                 picShopMenu.ImageLocation = cPath + @"/kpt.png";
             }
-            if ((CmbPTver.SelectedIndex == 1 & CmbShopMenu.Text.ToString() == "grey"))
+            if (CmbPTver.SelectedIndex == 1 & CmbShopMenu.Text == "grey")
             {
                 picShopMenu.ImageLocation = cPath + @"/grey.png";
             }
             // With index 2, "bpt" reuses the kpt preview and "cinzento" reuses the grey preview,
             // so no separate files are needed for them.
-            if ((CmbPTver.SelectedIndex == 2 & CmbShopMenu.Text.ToString() == "bpt"))
+            if (CmbPTver.SelectedIndex == 2 & CmbShopMenu.Text == "bpt")
             {
                 picShopMenu.ImageLocation = cPath + @"/kpt.png";
             }
-            if ((CmbPTver.SelectedIndex == 2 & CmbShopMenu.Text.ToString() == "cinzento"))
+            if (CmbPTver.SelectedIndex == 2 & CmbShopMenu.Text == "cinzento")
             {
                 picShopMenu.ImageLocation = cPath + @"/grey.png";
             }
             // The CVS link is shared between the shop and CVS menu pickers. It is shown if either
             // one picks "UiArtist", and the CVS handler runs the same pair of checks.
-            if ((CmbCvsMenu.Text.ToString() == "UiArtist" | CmbShopMenu.Text.ToString() == "UiArtist"))
+            if (CmbCvsMenu.Text == "UiArtist" | CmbShopMenu.Text == "UiArtist")
             {
                 LnkAuthUiCvs.Visible = true;
                 LnkAuthUiCvs.Text = "UiArtist";
             }
 
             // The link is hidden and its text cleared only when neither box picks "UiArtist".
-            if ((CmbCvsMenu.Text.ToString() != "UiArtist" & CmbShopMenu.Text.ToString() != "UiArtist"))
+            if (CmbCvsMenu.Text != "UiArtist" & CmbShopMenu.Text != "UiArtist")
             {
                 LnkAuthUiCvs.Visible = false;
                 LnkAuthUiCvs.Text = "";
@@ -415,55 +415,55 @@ namespace BrameRo.PTTool
         private void CmbUIswitcher_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             string cPath = Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "ui", "img");
-            if ((CmbUIswitcher.Text.ToString() == ""))
+            if (CmbUIswitcher.Text == "")
             {
                 picUIswitcher.ImageLocation = cPath + @"/blank.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "original"))
+            if (CmbUIswitcher.Text == "original")
             {
                 picUIswitcher.ImageLocation = cPath + @"/orig.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "kpt"))
+            if (CmbUIswitcher.Text == "kpt")
             {
                 picUIswitcher.ImageLocation = cPath + @"/kpt.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "bpt"))
+            if (CmbUIswitcher.Text == "bpt")
             {
                 picUIswitcher.ImageLocation = cPath + @"/kpt.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "ui6"))
+            if (CmbUIswitcher.Text == "ui6")
             {
                 picUIswitcher.ImageLocation = cPath + @"/ui6.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "ui7-black"))
+            if (CmbUIswitcher.Text == "ui7-black")
             {
                 picUIswitcher.ImageLocation = cPath + @"/ui7bk.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "ui7-blue"))
+            if (CmbUIswitcher.Text == "ui7-blue")
             {
                 picUIswitcher.ImageLocation = cPath + @"/ui7bl.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "ui7-green"))
+            if (CmbUIswitcher.Text == "ui7-green")
             {
                 picUIswitcher.ImageLocation = cPath + @"/ui7gr.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "ui7-red"))
+            if (CmbUIswitcher.Text == "ui7-red")
             {
                 picUIswitcher.ImageLocation = cPath + @"/ui7rd.png";
             }
-            if ((CmbUIswitcher.Text.ToString() == "UiArtist"))
+            if (CmbUIswitcher.Text == "UiArtist")
             {
                 picUIswitcher.ImageLocation = cPath + @"/id3min.png";
             }
             // This is the same three-box rule for the shared UI link as in the bar handler, so the
             // two stay in step.
-            if ((CmbABswitch.Text.ToString() == "UiArtist" | CmbUIswitcher.Text.ToString() == "UiArtist" | CmbHmsBars.Text.ToString() == "UiArtist"))
+            if (CmbABswitch.Text == "UiArtist" | CmbUIswitcher.Text == "UiArtist" | CmbHmsBars.Text == "UiArtist")
             {
                 LnkAuthUi.Visible = true;
                 LnkAuthUi.Text = "UiArtist";
             }
 
-            if ((CmbABswitch.Text.ToString() != "UiArtist" & CmbUIswitcher.Text.ToString() != "UiArtist" & CmbHmsBars.Text.ToString() != "UiArtist"))
+            if (CmbABswitch.Text != "UiArtist" & CmbUIswitcher.Text != "UiArtist" & CmbHmsBars.Text != "UiArtist")
             {
                 LnkAuthUi.Visible = false;
                 LnkAuthUi.Text = "";
@@ -477,95 +477,95 @@ namespace BrameRo.PTTool
         private void CmbABswitch_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             string cPath = Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "actionbars", "img");
-            if ((CmbABswitch.Text.ToString() == ""))
+            if (CmbABswitch.Text == "")
             {
                 picABswitch.ImageLocation = cPath + @"/blank.png";
             }
-            if ((CmbABswitch.Text.ToString() == "original"))
+            if (CmbABswitch.Text == "original")
             {
                 picABswitch.ImageLocation = cPath + @"/orig.png";
             }
-            if ((CmbABswitch.Text.ToString() == "kpt"))
+            if (CmbABswitch.Text == "kpt")
             {
                 picABswitch.ImageLocation = cPath + @"/kpt.png";
             }
-            if ((CmbABswitch.Text.ToString() == "bpt"))
+            if (CmbABswitch.Text == "bpt")
             {
                 picABswitch.ImageLocation = cPath + @"/kpt.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui5-black"))
+            if (CmbABswitch.Text == "ui5-black")
             {
                 picABswitch.ImageLocation = cPath + @"/ui5bk.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui5-blue"))
+            if (CmbABswitch.Text == "ui5-blue")
             {
                 picABswitch.ImageLocation = cPath + @"/ui5bl.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui5-green"))
+            if (CmbABswitch.Text == "ui5-green")
             {
                 picABswitch.ImageLocation = cPath + @"/ui5gr.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui5-red"))
+            if (CmbABswitch.Text == "ui5-red")
             {
                 picABswitch.ImageLocation = cPath + @"/ui5rd.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui6-clear"))
+            if (CmbABswitch.Text == "ui6-clear")
             {
                 picABswitch.ImageLocation = cPath + @"/ui6.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui6-black"))
+            if (CmbABswitch.Text == "ui6-black")
             {
                 picABswitch.ImageLocation = cPath + @"/ui6bk.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui6-blue"))
+            if (CmbABswitch.Text == "ui6-blue")
             {
                 picABswitch.ImageLocation = cPath + @"/ui6bl.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui6-green"))
+            if (CmbABswitch.Text == "ui6-green")
             {
                 picABswitch.ImageLocation = cPath + @"/ui6gr.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui6-red"))
+            if (CmbABswitch.Text == "ui6-red")
             {
                 picABswitch.ImageLocation = cPath + @"/ui6rd.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui6-lt-red"))
+            if (CmbABswitch.Text == "ui6-lt-red")
             {
                 picABswitch.ImageLocation = cPath + @"/ui6ltr.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui7-black"))
+            if (CmbABswitch.Text == "ui7-black")
             {
                 picABswitch.ImageLocation = cPath + @"/ui7bk.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui7-blue"))
+            if (CmbABswitch.Text == "ui7-blue")
             {
                 picABswitch.ImageLocation = cPath + @"/ui7bl.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui7-green"))
+            if (CmbABswitch.Text == "ui7-green")
             {
                 picABswitch.ImageLocation = cPath + @"/ui7gr.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui7-red"))
+            if (CmbABswitch.Text == "ui7-red")
             {
                 picABswitch.ImageLocation = cPath + @"/ui7rd.png";
             }
-            if ((CmbABswitch.Text.ToString() == "ui7-clear"))
+            if (CmbABswitch.Text == "ui7-clear")
             {
                 picABswitch.ImageLocation = cPath + @"/ui7cl.png";
             }
-            if ((CmbABswitch.Text.ToString() == "UiArtist"))
+            if (CmbABswitch.Text == "UiArtist")
             {
                 picABswitch.ImageLocation = cPath + @"/id3min.png";
             }
             // This is the same three-box rule for the shared UI link; keep all three copies the
             // same.
-            if ((CmbABswitch.Text.ToString() == "UiArtist" | CmbUIswitcher.Text.ToString() == "UiArtist" | CmbHmsBars.Text.ToString() == "UiArtist"))
+            if (CmbABswitch.Text == "UiArtist" | CmbUIswitcher.Text == "UiArtist" | CmbHmsBars.Text == "UiArtist")
             {
                 LnkAuthUi.Visible = true;
                 LnkAuthUi.Text = "UiArtist";
             }
 
-            if ((CmbABswitch.Text.ToString() != "UiArtist" & CmbUIswitcher.Text.ToString() != "UiArtist" & CmbHmsBars.Text.ToString() != "UiArtist"))
+            if (CmbABswitch.Text != "UiArtist" & CmbUIswitcher.Text != "UiArtist" & CmbHmsBars.Text != "UiArtist")
             {
                 LnkAuthUi.Visible = false;
                 LnkAuthUi.Text = "";
@@ -579,54 +579,54 @@ namespace BrameRo.PTTool
         private void CmbCvsMenu_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             string cPath = Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "cvs");
-            if ((CmbCvsMenu.Text.ToString() == ""))
+            if (CmbCvsMenu.Text == "")
             {
                 picCvsMenu.ImageLocation = cPath + @"/blank.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "original"))
+            if (CmbCvsMenu.Text == "original")
             {
                 picCvsMenu.ImageLocation = cPath + @"/orig.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "kpt"))
+            if (CmbCvsMenu.Text == "kpt")
             {
                 picCvsMenu.ImageLocation = cPath + @"/kpt.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "bpt"))
+            if (CmbCvsMenu.Text == "bpt")
             {
                 picCvsMenu.ImageLocation = cPath + @"/kpt.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "ui6"))
+            if (CmbCvsMenu.Text == "ui6")
             {
                 picCvsMenu.ImageLocation = cPath + @"/ui6.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "ui7-black"))
+            if (CmbCvsMenu.Text == "ui7-black")
             {
                 picCvsMenu.ImageLocation = cPath + @"/ui7bk.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "ui7-blue"))
+            if (CmbCvsMenu.Text == "ui7-blue")
             {
                 picCvsMenu.ImageLocation = cPath + @"/ui7bl.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "ui7-green"))
+            if (CmbCvsMenu.Text == "ui7-green")
             {
                 picCvsMenu.ImageLocation = cPath + @"/ui7gr.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "ui7-red"))
+            if (CmbCvsMenu.Text == "ui7-red")
             {
                 picCvsMenu.ImageLocation = cPath + @"/ui7rd.png";
             }
-            if ((CmbCvsMenu.Text.ToString() == "UiArtist"))
+            if (CmbCvsMenu.Text == "UiArtist")
             {
                 picCvsMenu.ImageLocation = cPath + @"/id3min.png";
             }
             // This is the same two-box rule for the shared CVS link as in the shop handler.
-            if ((CmbCvsMenu.Text.ToString() == "UiArtist" | CmbShopMenu.Text.ToString() == "UiArtist"))
+            if (CmbCvsMenu.Text == "UiArtist" | CmbShopMenu.Text == "UiArtist")
             {
                 LnkAuthUiCvs.Visible = true;
                 LnkAuthUiCvs.Text = "UiArtist";
             }
 
-            if ((CmbCvsMenu.Text.ToString() != "UiArtist" & CmbShopMenu.Text.ToString() != "UiArtist"))
+            if (CmbCvsMenu.Text != "UiArtist" & CmbShopMenu.Text != "UiArtist")
             {
                 LnkAuthUiCvs.Visible = false;
                 LnkAuthUiCvs.Text = "";
@@ -744,27 +744,27 @@ namespace BrameRo.PTTool
         /// </summary>
         private void LnkAuthor_LinkClicked(System.Object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if ((LnkAuthor.Text.ToString() == "Artist Four"))
+            if (LnkAuthor.Text == "Artist Four")
             {
                 System.Diagnostics.Process.Start("https://artist-four.example/");
             }
-            if ((LnkAuthor.Text.ToString() == "Artist One"))
+            if (LnkAuthor.Text == "Artist One")
             {
                 System.Diagnostics.Process.Start("http://artist-one.example/");
             }
-            if ((LnkAuthor.Text.ToString() == "Artist Two"))
+            if (LnkAuthor.Text == "Artist Two")
             {
                 System.Diagnostics.Process.Start("https://artist-two.example/");
             }
-            if ((LnkAuthor.Text.ToString() == "Artist Three"))
+            if (LnkAuthor.Text == "Artist Three")
             {
                 System.Diagnostics.Process.Start("http://www.freeiconspng.com/");
             }
-            if ((LnkAuthor.Text.ToString() == "RetroStyleGames"))
+            if (LnkAuthor.Text == "RetroStyleGames")
             {
                 System.Diagnostics.Process.Start("http://www.retrostylegames.com/");
             }
-            if ((LnkAuthor.Text.ToString() == "Artist Five"))
+            if (LnkAuthor.Text == "Artist Five")
             {
                 System.Diagnostics.Process.Start("https://artist-five.example/");
             }
@@ -776,31 +776,31 @@ namespace BrameRo.PTTool
         /// </summary>
         private void LnkProduct_LinkClicked(System.Object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if ((LnkProduct.Text.ToString() == "Night Diamond"))
+            if (LnkProduct.Text == "Night Diamond")
             {
                 System.Diagnostics.Process.Start("https://artist-four.example/art/Night-Diamond-v2-0-Sapphire-Blue-177119871");
             }
-            if ((LnkProduct.Text.ToString() == "Glow Cursors"))
+            if (LnkProduct.Text == "Glow Cursors")
             {
                 System.Diagnostics.Process.Start("http://www.rw-designer.com/cursor-set/glow");
             }
-            if ((LnkProduct.Text.ToString() == "Oxygen Cursors"))
+            if (LnkProduct.Text == "Oxygen Cursors")
             {
                 System.Diagnostics.Process.Start("https://artist-two.example/art/Oxygen-Cursors-76614092");
             }
-            if ((LnkProduct.Text.ToString() == "1142"))
+            if (LnkProduct.Text == "1142")
             {
                 System.Diagnostics.Process.Start("http://www.freeiconspng.com/img/1142");
             }
-            if ((LnkProduct.Text.ToString() == "DIM-v.3"))
+            if (LnkProduct.Text == "DIM-v.3")
             {
                 System.Diagnostics.Process.Start("https://artist-four.example/art/DIM-v3-0-TechnoBlue-372932491");
             }
-            if ((LnkProduct.Text.ToString() == "GoldenArrow"))
+            if (LnkProduct.Text == "GoldenArrow")
             {
                 System.Diagnostics.Process.Start("https://retrostylegames.com/img/2016/07/cursor-examples.jpg");
             }
-            if ((LnkProduct.Text.ToString() == "Apocalypse"))
+            if (LnkProduct.Text == "Apocalypse")
             {
                 System.Diagnostics.Process.Start("https://virtualcustoms.net/showthread.php/38321-HUD-Series-Cursors/page2");
             }
@@ -811,7 +811,7 @@ namespace BrameRo.PTTool
         /// </summary>
         private void LnkAuthUi_LinkClicked(System.Object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if ((LnkAuthUi.Text.ToString() == "UiArtist"))
+            if (LnkAuthUi.Text == "UiArtist")
             {
                 System.Diagnostics.Process.Start("http://ui-artist.example/");
             }
@@ -822,7 +822,7 @@ namespace BrameRo.PTTool
         /// </summary>
         private void LnkAuthUiCvs_LinkClicked(System.Object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if ((LnkAuthUiCvs.Text.ToString() == "UiArtist"))
+            if (LnkAuthUiCvs.Text == "UiArtist")
             {
                 System.Diagnostics.Process.Start("http://ui-artist.example/");
             }

@@ -79,14 +79,12 @@ namespace BrameRo.PTTool
         /// </summary>
         public bool Apply()
         {
-            bool stateSuccess = true;
-
             foreach (PatchFile pFile in this.patchFiles)
             {
                 File.Copy(pFile.SourcePath, pFile.TargetPath, true);
             }
 
-            return stateSuccess;
+            return true;
         }
     }
 }
