@@ -5,20 +5,12 @@ namespace BrameRo.PTTool
 {
     public partial class MainForm : Form
     {
-        #region Labels/ Items/ Tabs
-
-        #region Language
-
         /// <summary>
         /// Lays out the Events tab; every flag selector offers a blank entry, "on" and "off".
         /// </summary>
         private void InitializeComponentPart3()
         {
-            #region resources
-
             ComponentResourceManager resources = new ComponentResourceManager(typeof (MainForm));
-
-            #region arc1
 
             this.pictureBox51.Location = new System.Drawing.Point(180, 142);
             this.pictureBox51.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -68,10 +60,6 @@ namespace BrameRo.PTTool
             this.pictureBox48.TabIndex = 106;
             this.pictureBox48.TabStop = false;
 
-            #endregion
-
-            #region arc2
-
             this.pictureBox41.Image = ((System.Drawing.Image) (resources.GetObject("pictureBox41.Image")));
             this.pictureBox41.Location = new System.Drawing.Point(70, 199);
             this.pictureBox41.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -104,10 +92,6 @@ namespace BrameRo.PTTool
             this.pictureBox44.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.pictureBox44.TabIndex = 98;
             this.pictureBox44.TabStop = false;
-
-            #endregion
-
-            #region arc3
 
             this.pictureBox37.Image = ((System.Drawing.Image) (resources.GetObject("pictureBox37.Image")));
             this.pictureBox37.Location = new System.Drawing.Point(180, 26);
@@ -166,8 +150,6 @@ namespace BrameRo.PTTool
             this.pictureBox33.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.pictureBox33.TabIndex = 83;
             this.pictureBox33.TabStop = false;
-
-            #endregion
 
             #region Events
 
@@ -1146,11 +1128,6 @@ namespace BrameRo.PTTool
             this.cmbRebirth.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.cmbRebirth.FormattingEnabled = true;
             #endregion
-
-            #endregion
         }
-
-        #endregion
     }
-        #endregion
 }

@@ -9,7 +9,6 @@ namespace BrameRo.PTTool {
         private void InitializeComponentPart5() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 
-            // ----------- Tab 1 Moved Controls -----------
             tabPage12.Controls.Add(this.gbInterfaceDBoxes);
 
             tabPage12.Controls.Add(this.gbInterfaceHMS);
@@ -31,12 +30,6 @@ namespace BrameRo.PTTool {
             //
             // gbInterfaceMonHP
             //
-            
-
-            // ----------- Tab 3 Moved Controls -----------
-
-
-
             this.gbInterfaceMonHP.BackColor = System.Drawing.Color.Transparent;
             this.gbInterfaceMonHP.Controls.Add(this.picMobHp);
             this.gbInterfaceMonHP.Controls.Add(this.CmbMobHp);
@@ -76,10 +69,6 @@ namespace BrameRo.PTTool {
             this.CmbMobHp.TabIndex = 2108;
             this.CmbMobHp.SelectedIndexChanged += new System.EventHandler(this.CmbMobHp_SelectedIndexChanged);
 
-
-
-
-            // ----------- Tab 5 Moved Controls -----------
             //
             // gbInterfaceDBoxes
             //
@@ -296,12 +285,6 @@ namespace BrameRo.PTTool {
             this.CmbUIswitcher.TabIndex = 2104;
             this.CmbUIswitcher.SelectedIndexChanged += new System.EventHandler(this.CmbUIswitcher_SelectedIndexChanged);
 
-
-
-
-
-            // ----------- Tab 6 Moved Controls -----------
-
             // 
             // groupBox1
             //
@@ -478,7 +461,6 @@ namespace BrameRo.PTTool {
             this.CmbPots.TabIndex = 2106;
             this.CmbPots.SelectedIndexChanged += new System.EventHandler(this.CmbPots_SelectedIndexChanged);
 
-            // ----------- Tab 7 Moved Controls -----------
             //
             // tabPage21
             //
