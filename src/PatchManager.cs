@@ -931,12 +931,12 @@ namespace BrameRo.PTTool
 
             Patch patch36 = new Patch("unflagRuneR1", "Some patch about stuff.");
 
-            string unflagRuneR1asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneR1argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneR1basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneR1targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneR1files = new List<PatchFile>();
 
-            PatchFile unflagRuneR1file = new PatchFile(System.IO.Path.Combine(unflagRuneR1asedir, "itPR501.smd"), System.IO.Path.Combine(unflagRuneR1argetdir, "itPR501.smd"));
+            PatchFile unflagRuneR1file = new PatchFile(System.IO.Path.Combine(unflagRuneR1basedir, "itPR501.smd"), System.IO.Path.Combine(unflagRuneR1targetdir, "itPR501.smd"));
             unflagRuneR1files.Add(unflagRuneR1file);
 
             patch36.PatchFiles = unflagRuneR1files;
@@ -963,12 +963,12 @@ namespace BrameRo.PTTool
 
             Patch patch38 = new Patch("unflagRuneR2", "Some patch about stuff.");
 
-            string unflagRuneR2asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneR2argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneR2basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneR2targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneR2files = new List<PatchFile>();
 
-            PatchFile unflagRuneR2file = new PatchFile(System.IO.Path.Combine(unflagRuneR2asedir, "itPR502.smd"), System.IO.Path.Combine(unflagRuneR2argetdir, "itPR502.smd"));
+            PatchFile unflagRuneR2file = new PatchFile(System.IO.Path.Combine(unflagRuneR2basedir, "itPR502.smd"), System.IO.Path.Combine(unflagRuneR2targetdir, "itPR502.smd"));
             unflagRuneR2files.Add(unflagRuneR2file);
 
             patch38.PatchFiles = unflagRuneR2files;
@@ -995,12 +995,12 @@ namespace BrameRo.PTTool
 
             Patch patch40 = new Patch("unflagRuneR3", "Some patch about stuff.");
 
-            string unflagRuneR3asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneR3argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneR3basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneR3targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneR3files = new List<PatchFile>();
 
-            PatchFile unflagRuneR3file = new PatchFile(System.IO.Path.Combine(unflagRuneR3asedir, "itPR503.smd"), System.IO.Path.Combine(unflagRuneR3argetdir, "itPR503.smd"));
+            PatchFile unflagRuneR3file = new PatchFile(System.IO.Path.Combine(unflagRuneR3basedir, "itPR503.smd"), System.IO.Path.Combine(unflagRuneR3targetdir, "itPR503.smd"));
             unflagRuneR3files.Add(unflagRuneR3file);
 
             patch40.PatchFiles = unflagRuneR3files;
@@ -1028,12 +1028,12 @@ namespace BrameRo.PTTool
 
             Patch patch42 = new Patch("unflagRuneR4", "Some patch about stuff.");
 
-            string unflagRuneR4asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneR4argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneR4basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneR4targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneR4files = new List<PatchFile>();
 
-            PatchFile unflagRuneR4file = new PatchFile(System.IO.Path.Combine(unflagRuneR4asedir, "itPR516.smd"), System.IO.Path.Combine(unflagRuneR4argetdir, "itPR516.smd"));
+            PatchFile unflagRuneR4file = new PatchFile(System.IO.Path.Combine(unflagRuneR4basedir, "itPR516.smd"), System.IO.Path.Combine(unflagRuneR4targetdir, "itPR516.smd"));
             unflagRuneR4files.Add(unflagRuneR4file);
 
             patch42.PatchFiles = unflagRuneR4files;
@@ -1061,12 +1061,12 @@ namespace BrameRo.PTTool
 
             Patch patch44 = new Patch("unflagRuneY1", "Some patch about stuff.");
 
-            string unflagRuneY1asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneY1argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneY1basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneY1targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneY1files = new List<PatchFile>();
 
-            PatchFile unflagRuneY1file = new PatchFile(System.IO.Path.Combine(unflagRuneY1asedir, "itPR504.smd"), System.IO.Path.Combine(unflagRuneY1argetdir, "itPR504.smd"));
+            PatchFile unflagRuneY1file = new PatchFile(System.IO.Path.Combine(unflagRuneY1basedir, "itPR504.smd"), System.IO.Path.Combine(unflagRuneY1targetdir, "itPR504.smd"));
             unflagRuneY1files.Add(unflagRuneY1file);
 
             patch44.PatchFiles = unflagRuneY1files;
@@ -1093,12 +1093,12 @@ namespace BrameRo.PTTool
 
             Patch patch46 = new Patch("unflagRuneY2", "Some patch about stuff.");
 
-            string unflagRuneY2asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneY2argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneY2basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneY2targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneY2files = new List<PatchFile>();
 
-            PatchFile unflagRuneY2file = new PatchFile(System.IO.Path.Combine(unflagRuneY2asedir, "itPR505.smd"), System.IO.Path.Combine(unflagRuneY2argetdir, "itPR505.smd"));
+            PatchFile unflagRuneY2file = new PatchFile(System.IO.Path.Combine(unflagRuneY2basedir, "itPR505.smd"), System.IO.Path.Combine(unflagRuneY2targetdir, "itPR505.smd"));
             unflagRuneY2files.Add(unflagRuneY2file);
 
             patch46.PatchFiles = unflagRuneY2files;
@@ -1125,12 +1125,12 @@ namespace BrameRo.PTTool
 
             Patch patch48 = new Patch("unflagRuneY3", "Some patch about stuff.");
 
-            string unflagRuneY3asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneY3argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneY3basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneY3targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneY3files = new List<PatchFile>();
 
-            PatchFile unflagRuneY3file = new PatchFile(System.IO.Path.Combine(unflagRuneY3asedir, "itPR506.smd"), System.IO.Path.Combine(unflagRuneY3argetdir, "itPR506.smd"));
+            PatchFile unflagRuneY3file = new PatchFile(System.IO.Path.Combine(unflagRuneY3basedir, "itPR506.smd"), System.IO.Path.Combine(unflagRuneY3targetdir, "itPR506.smd"));
             unflagRuneY3files.Add(unflagRuneY3file);
 
             patch48.PatchFiles = unflagRuneY3files;
@@ -1158,12 +1158,12 @@ namespace BrameRo.PTTool
 
             Patch patch50 = new Patch("unflagRuneY4", "Some patch about stuff.");
 
-            string unflagRuneY4asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneY4argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneY4basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneY4targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneY4files = new List<PatchFile>();
 
-            PatchFile unflagRuneY4file = new PatchFile(System.IO.Path.Combine(unflagRuneY4asedir, "itPR517.smd"), System.IO.Path.Combine(unflagRuneY4argetdir, "itPR517.smd"));
+            PatchFile unflagRuneY4file = new PatchFile(System.IO.Path.Combine(unflagRuneY4basedir, "itPR517.smd"), System.IO.Path.Combine(unflagRuneY4targetdir, "itPR517.smd"));
             unflagRuneY4files.Add(unflagRuneY4file);
 
             patch50.PatchFiles = unflagRuneY4files;
@@ -1191,12 +1191,12 @@ namespace BrameRo.PTTool
 
             Patch patch52 = new Patch("unflagRuneG1", "Some patch about stuff.");
 
-            string unflagRuneG1asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneG1argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneG1basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneG1targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneG1files = new List<PatchFile>();
 
-            PatchFile unflagRuneG1file = new PatchFile(System.IO.Path.Combine(unflagRuneG1asedir, "itPR507.smd"), System.IO.Path.Combine(unflagRuneG1argetdir, "itPR507.smd"));
+            PatchFile unflagRuneG1file = new PatchFile(System.IO.Path.Combine(unflagRuneG1basedir, "itPR507.smd"), System.IO.Path.Combine(unflagRuneG1targetdir, "itPR507.smd"));
             unflagRuneG1files.Add(unflagRuneG1file);
 
             patch52.PatchFiles = unflagRuneG1files;
@@ -1223,12 +1223,12 @@ namespace BrameRo.PTTool
 
             Patch patch54 = new Patch("unflagRuneG2", "Some patch about stuff.");
 
-            string unflagRuneG2asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneG2argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneG2basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneG2targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneG2files = new List<PatchFile>();
 
-            PatchFile unflagRuneG2file = new PatchFile(System.IO.Path.Combine(unflagRuneG2asedir, "itPR508.smd"), System.IO.Path.Combine(unflagRuneG2argetdir, "itPR508.smd"));
+            PatchFile unflagRuneG2file = new PatchFile(System.IO.Path.Combine(unflagRuneG2basedir, "itPR508.smd"), System.IO.Path.Combine(unflagRuneG2targetdir, "itPR508.smd"));
             unflagRuneG2files.Add(unflagRuneG2file);
 
             patch54.PatchFiles = unflagRuneG2files;
@@ -1255,12 +1255,12 @@ namespace BrameRo.PTTool
 
             Patch patch56 = new Patch("unflagRuneG3", "Some patch about stuff.");
 
-            string unflagRuneG3asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneG3argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneG3basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneG3targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneG3files = new List<PatchFile>();
 
-            PatchFile unflagRuneG3file = new PatchFile(System.IO.Path.Combine(unflagRuneG3asedir, "itPR509.smd"), System.IO.Path.Combine(unflagRuneG3argetdir, "itPR509.smd"));
+            PatchFile unflagRuneG3file = new PatchFile(System.IO.Path.Combine(unflagRuneG3basedir, "itPR509.smd"), System.IO.Path.Combine(unflagRuneG3targetdir, "itPR509.smd"));
             unflagRuneG3files.Add(unflagRuneG3file);
 
             patch56.PatchFiles = unflagRuneG3files;
@@ -1288,12 +1288,12 @@ namespace BrameRo.PTTool
 
             Patch patch58 = new Patch("unflagRuneG4", "Some patch about stuff.");
 
-            string unflagRuneG4asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneG4argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneG4basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneG4targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneG4files = new List<PatchFile>();
 
-            PatchFile unflagRuneG4file = new PatchFile(System.IO.Path.Combine(unflagRuneG4asedir, "itPR518.smd"), System.IO.Path.Combine(unflagRuneG4argetdir, "itPR518.smd"));
+            PatchFile unflagRuneG4file = new PatchFile(System.IO.Path.Combine(unflagRuneG4basedir, "itPR518.smd"), System.IO.Path.Combine(unflagRuneG4targetdir, "itPR518.smd"));
             unflagRuneG4files.Add(unflagRuneG4file);
 
             patch58.PatchFiles = unflagRuneG4files;
@@ -1321,12 +1321,12 @@ namespace BrameRo.PTTool
 
             Patch patch60 = new Patch("unflagRuneB1", "Some patch about stuff.");
 
-            string unflagRuneB1asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneB1argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneB1basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneB1targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneB1files = new List<PatchFile>();
 
-            PatchFile unflagRuneB1file = new PatchFile(System.IO.Path.Combine(unflagRuneB1asedir, "itPR510.smd"), System.IO.Path.Combine(unflagRuneB1argetdir, "itPR510.smd"));
+            PatchFile unflagRuneB1file = new PatchFile(System.IO.Path.Combine(unflagRuneB1basedir, "itPR510.smd"), System.IO.Path.Combine(unflagRuneB1targetdir, "itPR510.smd"));
             unflagRuneB1files.Add(unflagRuneB1file);
 
             patch60.PatchFiles = unflagRuneB1files;
@@ -1353,12 +1353,12 @@ namespace BrameRo.PTTool
 
             Patch patch62 = new Patch("unflagRuneB2", "Some patch about stuff.");
 
-            string unflagRuneB2asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneB2argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneB2basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneB2targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneB2files = new List<PatchFile>();
 
-            PatchFile unflagRuneB2file = new PatchFile(System.IO.Path.Combine(unflagRuneB2asedir, "itPR511.smd"), System.IO.Path.Combine(unflagRuneB2argetdir, "itPR511.smd"));
+            PatchFile unflagRuneB2file = new PatchFile(System.IO.Path.Combine(unflagRuneB2basedir, "itPR511.smd"), System.IO.Path.Combine(unflagRuneB2targetdir, "itPR511.smd"));
             unflagRuneB2files.Add(unflagRuneB2file);
 
             patch62.PatchFiles = unflagRuneB2files;
@@ -1385,12 +1385,12 @@ namespace BrameRo.PTTool
 
             Patch patch64 = new Patch("unflagRuneB3", "Some patch about stuff.");
 
-            string unflagRuneB3asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneB3argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneB3basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneB3targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneB3files = new List<PatchFile>();
 
-            PatchFile unflagRuneB3file = new PatchFile(System.IO.Path.Combine(unflagRuneB3asedir, "itPR512.smd"), System.IO.Path.Combine(unflagRuneB3argetdir, "itPR512.smd"));
+            PatchFile unflagRuneB3file = new PatchFile(System.IO.Path.Combine(unflagRuneB3basedir, "itPR512.smd"), System.IO.Path.Combine(unflagRuneB3targetdir, "itPR512.smd"));
             unflagRuneB3files.Add(unflagRuneB3file);
 
             patch64.PatchFiles = unflagRuneB3files;
@@ -1418,12 +1418,12 @@ namespace BrameRo.PTTool
 
             Patch patch66 = new Patch("unflagRuneB4", "Some patch about stuff.");
 
-            string unflagRuneB4asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneB4argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneB4basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneB4targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneB4files = new List<PatchFile>();
 
-            PatchFile unflagRuneB4file = new PatchFile(System.IO.Path.Combine(unflagRuneB4asedir, "itPR519.smd"), System.IO.Path.Combine(unflagRuneB4argetdir, "itPR519.smd"));
+            PatchFile unflagRuneB4file = new PatchFile(System.IO.Path.Combine(unflagRuneB4basedir, "itPR519.smd"), System.IO.Path.Combine(unflagRuneB4targetdir, "itPR519.smd"));
             unflagRuneB4files.Add(unflagRuneB4file);
 
             patch66.PatchFiles = unflagRuneB4files;
@@ -1451,12 +1451,12 @@ namespace BrameRo.PTTool
 
             Patch patch68 = new Patch("unflagRuneP1", "Some patch about stuff.");
 
-            string unflagRuneP1asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneP1argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneP1basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneP1targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneP1files = new List<PatchFile>();
 
-            PatchFile unflagRuneP1file = new PatchFile(System.IO.Path.Combine(unflagRuneP1asedir, "itPR513.smd"), System.IO.Path.Combine(unflagRuneP1argetdir, "itPR513.smd"));
+            PatchFile unflagRuneP1file = new PatchFile(System.IO.Path.Combine(unflagRuneP1basedir, "itPR513.smd"), System.IO.Path.Combine(unflagRuneP1targetdir, "itPR513.smd"));
             unflagRuneP1files.Add(unflagRuneP1file);
 
             patch68.PatchFiles = unflagRuneP1files;
@@ -1483,12 +1483,12 @@ namespace BrameRo.PTTool
 
             Patch patch70 = new Patch("unflagRuneP2", "Some patch about stuff.");
 
-            string unflagRuneP2asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneP2argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneP2basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneP2targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneP2files = new List<PatchFile>();
 
-            PatchFile unflagRuneP2file = new PatchFile(System.IO.Path.Combine(unflagRuneP2asedir, "itPR514.smd"), System.IO.Path.Combine(unflagRuneP2argetdir, "itPR514.smd"));
+            PatchFile unflagRuneP2file = new PatchFile(System.IO.Path.Combine(unflagRuneP2basedir, "itPR514.smd"), System.IO.Path.Combine(unflagRuneP2targetdir, "itPR514.smd"));
             unflagRuneP2files.Add(unflagRuneP2file);
 
             patch70.PatchFiles = unflagRuneP2files;
@@ -1515,12 +1515,12 @@ namespace BrameRo.PTTool
 
             Patch patch72 = new Patch("unflagRuneP3", "Some patch about stuff.");
 
-            string unflagRuneP3asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneP3argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneP3basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneP3targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneP3files = new List<PatchFile>();
 
-            PatchFile unflagRuneP3file = new PatchFile(System.IO.Path.Combine(unflagRuneP3asedir, "itPR515.smd"), System.IO.Path.Combine(unflagRuneP3argetdir, "itPR515.smd"));
+            PatchFile unflagRuneP3file = new PatchFile(System.IO.Path.Combine(unflagRuneP3basedir, "itPR515.smd"), System.IO.Path.Combine(unflagRuneP3targetdir, "itPR515.smd"));
             unflagRuneP3files.Add(unflagRuneP3file);
 
             patch72.PatchFiles = unflagRuneP3files;
@@ -1548,12 +1548,12 @@ namespace BrameRo.PTTool
 
             Patch patch74 = new Patch("unflagRuneP4", "Some patch about stuff.");
 
-            string unflagRuneP4asedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
-            string unflagRuneP4argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagRuneP4basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "runes", "unflag" });
+            string unflagRuneP4targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagRuneP4files = new List<PatchFile>();
 
-            PatchFile unflagRuneP4file = new PatchFile(System.IO.Path.Combine(unflagRuneP4asedir, "itPR520.smd"), System.IO.Path.Combine(unflagRuneP4argetdir, "itPR520.smd"));
+            PatchFile unflagRuneP4file = new PatchFile(System.IO.Path.Combine(unflagRuneP4basedir, "itPR520.smd"), System.IO.Path.Combine(unflagRuneP4targetdir, "itPR520.smd"));
             unflagRuneP4files.Add(unflagRuneP4file);
 
             patch74.PatchFiles = unflagRuneP4files;
@@ -1580,14 +1580,14 @@ namespace BrameRo.PTTool
 
             Patch patch76 = new Patch("unflagsecretbox", "Some patch about stuff.");
 
-            string unflagsecretboxasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagsecretboxargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagsecretboxbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagsecretboxtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagsecretboxfiles = new List<PatchFile>();
 
             // secretbox restores its own itBI257.smd rather than the shared potion.smd used by the
             // smile group further down.
-            PatchFile unflagsecretboxfile = new PatchFile(System.IO.Path.Combine(unflagsecretboxasedir, "itBI257.smd"), System.IO.Path.Combine(unflagsecretboxargetdir, "itBI257.smd"));
+            PatchFile unflagsecretboxfile = new PatchFile(System.IO.Path.Combine(unflagsecretboxbasedir, "itBI257.smd"), System.IO.Path.Combine(unflagsecretboxtargetdir, "itBI257.smd"));
             unflagsecretboxfiles.Add(unflagsecretboxfile);
 
             patch76.PatchFiles = unflagsecretboxfiles;
@@ -1616,12 +1616,12 @@ namespace BrameRo.PTTool
 
             Patch patch78 = new Patch("unflagstamb", "Some patch about stuff.");
 
-            string unflagstambasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagstambargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagstambbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagstambtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagstambfiles = new List<PatchFile>();
 
-            PatchFile unflagstambfile = new PatchFile(System.IO.Path.Combine(unflagstambasedir, "itBC127.smd"), System.IO.Path.Combine(unflagstambargetdir, "itBC127.smd"));
+            PatchFile unflagstambfile = new PatchFile(System.IO.Path.Combine(unflagstambbasedir, "itBC127.smd"), System.IO.Path.Combine(unflagstambtargetdir, "itBC127.smd"));
             unflagstambfiles.Add(unflagstambfile);
 
             patch78.PatchFiles = unflagstambfiles;
@@ -1649,12 +1649,12 @@ namespace BrameRo.PTTool
 
             Patch patch80 = new Patch("unflagmanab", "Some patch about stuff.");
 
-            string unflagmanabasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagmanabargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagmanabbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagmanabtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagmanabfiles = new List<PatchFile>();
 
-            PatchFile unflagmanabfile = new PatchFile(System.IO.Path.Combine(unflagmanabasedir, "itBC124.smd"), System.IO.Path.Combine(unflagmanabargetdir, "itBC124.smd"));
+            PatchFile unflagmanabfile = new PatchFile(System.IO.Path.Combine(unflagmanabbasedir, "itBC124.smd"), System.IO.Path.Combine(unflagmanabtargetdir, "itBC124.smd"));
             unflagmanabfiles.Add(unflagmanabfile);
 
             patch80.PatchFiles = unflagmanabfiles;
@@ -1683,12 +1683,12 @@ namespace BrameRo.PTTool
 
             Patch patch82 = new Patch("unflagluckybag", "Some patch about stuff.");
 
-            string unflagluckybagasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagluckybagargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagluckybagbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagluckybagtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagluckybagfiles = new List<PatchFile>();
 
-            PatchFile unflagluckybagfile = new PatchFile(System.IO.Path.Combine(unflagluckybagasedir, "itPZ100.smd"), System.IO.Path.Combine(unflagluckybagargetdir, "itPZ100.smd"));
+            PatchFile unflagluckybagfile = new PatchFile(System.IO.Path.Combine(unflagluckybagbasedir, "itPZ100.smd"), System.IO.Path.Combine(unflagluckybagtargetdir, "itPZ100.smd"));
             unflagluckybagfiles.Add(unflagluckybagfile);
 
             patch82.PatchFiles = unflagluckybagfiles;
@@ -1719,12 +1719,12 @@ namespace BrameRo.PTTool
 
             Patch patch84 = new Patch("unflagwaterm", "Some patch about stuff.");
 
-            string unflagwatermasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagwatermargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagwatermbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagwatermtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagwatermfiles = new List<PatchFile>();
 
-            PatchFile unflagwatermfile = new PatchFile(System.IO.Path.Combine(unflagwatermasedir, "itSP142.smd"), System.IO.Path.Combine(unflagwatermargetdir, "itSP142.smd"));
+            PatchFile unflagwatermfile = new PatchFile(System.IO.Path.Combine(unflagwatermbasedir, "itSP142.smd"), System.IO.Path.Combine(unflagwatermtargetdir, "itSP142.smd"));
             unflagwatermfiles.Add(unflagwatermfile);
 
             patch84.PatchFiles = unflagwatermfiles;
@@ -1753,12 +1753,12 @@ namespace BrameRo.PTTool
 
             Patch patch86 = new Patch("unflagwatermelon", "Some patch about stuff.");
 
-            string unflagwatermelonasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagwatermelonargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagwatermelonbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagwatermelontargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagwatermelonfiles = new List<PatchFile>();
 
-            PatchFile unflagwatermelonfile = new PatchFile(System.IO.Path.Combine(unflagwatermelonasedir, "itSP142.smd"), System.IO.Path.Combine(unflagwatermelonargetdir, "itSP142.smd"));
+            PatchFile unflagwatermelonfile = new PatchFile(System.IO.Path.Combine(unflagwatermelonbasedir, "itSP142.smd"), System.IO.Path.Combine(unflagwatermelontargetdir, "itSP142.smd"));
             unflagwatermelonfiles.Add(unflagwatermelonfile);
 
             patch86.PatchFiles = unflagwatermelonfiles;
@@ -1785,12 +1785,12 @@ namespace BrameRo.PTTool
 
             Patch patch88 = new Patch("unflagballpot", "Some patch about stuff.");
 
-            string unflagballpotasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagballpotargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagballpotbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagballpottargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagballpotfiles = new List<PatchFile>();
 
-            PatchFile unflagballpotfile = new PatchFile(System.IO.Path.Combine(unflagballpotasedir, "itSP140.smd"), System.IO.Path.Combine(unflagballpotargetdir, "itSP140.smd"));
+            PatchFile unflagballpotfile = new PatchFile(System.IO.Path.Combine(unflagballpotbasedir, "itSP140.smd"), System.IO.Path.Combine(unflagballpottargetdir, "itSP140.smd"));
             unflagballpotfiles.Add(unflagballpotfile);
 
             patch88.PatchFiles = unflagballpotfiles;
@@ -1817,12 +1817,12 @@ namespace BrameRo.PTTool
 
             Patch patch90 = new Patch("unflagschool", "Some patch about stuff.");
 
-            string unflagschoolasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagschoolargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagschoolbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagschooltargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagschoolfiles = new List<PatchFile>();
 
-            PatchFile unflagschoolfile = new PatchFile(System.IO.Path.Combine(unflagschoolasedir, "itBI521.smd"), System.IO.Path.Combine(unflagschoolargetdir, "itBI521.smd"));
+            PatchFile unflagschoolfile = new PatchFile(System.IO.Path.Combine(unflagschoolbasedir, "itBI521.smd"), System.IO.Path.Combine(unflagschooltargetdir, "itBI521.smd"));
             unflagschoolfiles.Add(unflagschoolfile);
 
             patch90.PatchFiles = unflagschoolfiles;
@@ -1849,12 +1849,12 @@ namespace BrameRo.PTTool
 
             Patch patch92 = new Patch("unflagpumpot", "Some patch about stuff.");
 
-            string unflagpumpotasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagpumpotargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagpumpotbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagpumpottargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagpumpotfiles = new List<PatchFile>();
 
-            PatchFile unflagpumpotfile = new PatchFile(System.IO.Path.Combine(unflagpumpotasedir, "itsp115.smd"), System.IO.Path.Combine(unflagpumpotargetdir, "itsp115.smd"));
+            PatchFile unflagpumpotfile = new PatchFile(System.IO.Path.Combine(unflagpumpotbasedir, "itsp115.smd"), System.IO.Path.Combine(unflagpumpottargetdir, "itsp115.smd"));
             unflagpumpotfiles.Add(unflagpumpotfile);
 
             patch92.PatchFiles = unflagpumpotfiles;
@@ -1913,29 +1913,29 @@ namespace BrameRo.PTTool
 
             Patch patch94 = new Patch("unflagpumbox", "Some patch about stuff.");
 
-            string unflagpumboxasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagpumboxargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagpumboxbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagpumboxtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagpumboxfiles = new List<PatchFile>();
 
             // The undo restores all six models, itSP105.smd to itSP110.smd, and none of the six
             // bitmaps.
-            PatchFile unflagpumboxfile = new PatchFile(System.IO.Path.Combine(unflagpumboxasedir, "itSP105.smd"), System.IO.Path.Combine(unflagpumboxargetdir, "itSP105.smd"));
+            PatchFile unflagpumboxfile = new PatchFile(System.IO.Path.Combine(unflagpumboxbasedir, "itSP105.smd"), System.IO.Path.Combine(unflagpumboxtargetdir, "itSP105.smd"));
             unflagpumboxfiles.Add(unflagpumboxfile);
 
-            PatchFile unflagpumboxfile2 = new PatchFile(System.IO.Path.Combine(unflagpumboxasedir, "itSP106.smd"), System.IO.Path.Combine(unflagpumboxargetdir, "itSP106.smd"));
+            PatchFile unflagpumboxfile2 = new PatchFile(System.IO.Path.Combine(unflagpumboxbasedir, "itSP106.smd"), System.IO.Path.Combine(unflagpumboxtargetdir, "itSP106.smd"));
             unflagpumboxfiles.Add(unflagpumboxfile2);
 
-            PatchFile unflagpumboxfile3 = new PatchFile(System.IO.Path.Combine(unflagpumboxasedir, "itSP107.smd"), System.IO.Path.Combine(unflagpumboxargetdir, "itSP107.smd"));
+            PatchFile unflagpumboxfile3 = new PatchFile(System.IO.Path.Combine(unflagpumboxbasedir, "itSP107.smd"), System.IO.Path.Combine(unflagpumboxtargetdir, "itSP107.smd"));
             unflagpumboxfiles.Add(unflagpumboxfile3);
 
-            PatchFile unflagpumboxfile4 = new PatchFile(System.IO.Path.Combine(unflagpumboxasedir, "itSP108.smd"), System.IO.Path.Combine(unflagpumboxargetdir, "itSP108.smd"));
+            PatchFile unflagpumboxfile4 = new PatchFile(System.IO.Path.Combine(unflagpumboxbasedir, "itSP108.smd"), System.IO.Path.Combine(unflagpumboxtargetdir, "itSP108.smd"));
             unflagpumboxfiles.Add(unflagpumboxfile4);
 
-            PatchFile unflagpumboxfile5 = new PatchFile(System.IO.Path.Combine(unflagpumboxasedir, "itSP109.smd"), System.IO.Path.Combine(unflagpumboxargetdir, "itSP109.smd"));
+            PatchFile unflagpumboxfile5 = new PatchFile(System.IO.Path.Combine(unflagpumboxbasedir, "itSP109.smd"), System.IO.Path.Combine(unflagpumboxtargetdir, "itSP109.smd"));
             unflagpumboxfiles.Add(unflagpumboxfile5);
 
-            PatchFile unflagpumboxfile6 = new PatchFile(System.IO.Path.Combine(unflagpumboxasedir, "itSP110.smd"), System.IO.Path.Combine(unflagpumboxargetdir, "itSP110.smd"));
+            PatchFile unflagpumboxfile6 = new PatchFile(System.IO.Path.Combine(unflagpumboxbasedir, "itSP110.smd"), System.IO.Path.Combine(unflagpumboxtargetdir, "itSP110.smd"));
             unflagpumboxfiles.Add(unflagpumboxfile6);
 
             patch94.PatchFiles = unflagpumboxfiles;
@@ -1964,12 +1964,12 @@ namespace BrameRo.PTTool
 
             Patch patch96 = new Patch("unflagmapler", "Some patch about stuff.");
 
-            string unflagmaplerasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagmaplerargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagmaplerbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagmaplertargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagmaplerfiles = new List<PatchFile>();
 
-            PatchFile unflagmaplerfile = new PatchFile(System.IO.Path.Combine(unflagmaplerasedir, "itOR261.smd"), System.IO.Path.Combine(unflagmaplerargetdir, "itOR261.smd"));
+            PatchFile unflagmaplerfile = new PatchFile(System.IO.Path.Combine(unflagmaplerbasedir, "itOR261.smd"), System.IO.Path.Combine(unflagmaplertargetdir, "itOR261.smd"));
             unflagmaplerfiles.Add(unflagmaplerfile);
 
             patch96.PatchFiles = unflagmaplerfiles;
@@ -1997,12 +1997,12 @@ namespace BrameRo.PTTool
 
             Patch patch98 = new Patch("unflagmechabox", "Some patch about stuff.");
 
-            string unflagmechaboxasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagmechaboxargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagmechaboxbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagmechaboxtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagmechaboxfiles = new List<PatchFile>();
 
-            PatchFile unflagmechaboxfile = new PatchFile(System.IO.Path.Combine(unflagmechaboxasedir, "itBI511.smd"), System.IO.Path.Combine(unflagmechaboxargetdir, "itBI511.smd"));
+            PatchFile unflagmechaboxfile = new PatchFile(System.IO.Path.Combine(unflagmechaboxbasedir, "itBI511.smd"), System.IO.Path.Combine(unflagmechaboxtargetdir, "itBI511.smd"));
             unflagmechaboxfiles.Add(unflagmechaboxfile);
 
             patch98.PatchFiles = unflagmechaboxfiles;
@@ -2031,12 +2031,12 @@ namespace BrameRo.PTTool
 
             Patch patch100 = new Patch("unflaglovely", "Some patch about stuff.");
 
-            string unflaglovelyasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflaglovelyargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflaglovelybasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflaglovelytargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflaglovelyfiles = new List<PatchFile>();
 
-            PatchFile unflaglovelyfile = new PatchFile(System.IO.Path.Combine(unflaglovelyasedir, "itBI502.smd"), System.IO.Path.Combine(unflaglovelyargetdir, "itBI502.smd"));
+            PatchFile unflaglovelyfile = new PatchFile(System.IO.Path.Combine(unflaglovelybasedir, "itBI502.smd"), System.IO.Path.Combine(unflaglovelytargetdir, "itBI502.smd"));
             unflaglovelyfiles.Add(unflaglovelyfile);
 
             patch100.PatchFiles = unflaglovelyfiles;
@@ -2063,8 +2063,8 @@ namespace BrameRo.PTTool
 
             Patch patch102 = new Patch("unflagsmile", "Some patch about stuff.");
 
-            string unflagsmileasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagsmileargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagsmilebasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagsmiletargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagsmilefiles = new List<PatchFile>();
 
@@ -2073,12 +2073,12 @@ namespace BrameRo.PTTool
             // so a PatchFile pair does not need to share a file name. The same two sources serve
             // the undos for love, sad, cute, sheep, exp, mprech, stmred, vmpcus, sprcus, phoenix
             // and scrollrb. Each of those rewrites the same mulp.bmp in DropItem.
-            PatchFile unflagsmilefile = new PatchFile(System.IO.Path.Combine(unflagsmileasedir, "mulp.bmp"), System.IO.Path.Combine(unflagsmileargetdir, "mulp.bmp"));
+            PatchFile unflagsmilefile = new PatchFile(System.IO.Path.Combine(unflagsmilebasedir, "mulp.bmp"), System.IO.Path.Combine(unflagsmiletargetdir, "mulp.bmp"));
             unflagsmilefiles.Add(unflagsmilefile);
 
             // potion.smd goes to itBI195.smd, so after this undo that item's model file holds the
             // shared potion.smd content, not an item-specific copy.
-            PatchFile unflagsmilefile2 = new PatchFile(System.IO.Path.Combine(unflagsmileasedir, "potion.smd"), System.IO.Path.Combine(unflagsmileargetdir, "itBI195.smd"));
+            PatchFile unflagsmilefile2 = new PatchFile(System.IO.Path.Combine(unflagsmilebasedir, "potion.smd"), System.IO.Path.Combine(unflagsmiletargetdir, "itBI195.smd"));
             unflagsmilefiles.Add(unflagsmilefile2);
 
             patch102.PatchFiles = unflagsmilefiles;
@@ -2106,16 +2106,16 @@ namespace BrameRo.PTTool
 
             Patch patch104 = new Patch("unflaglove", "Some patch about stuff.");
 
-            string unflagLoveasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagLoveargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagLovebasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagLovetargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagLovefiles = new List<PatchFile>();
 
-            PatchFile unflagLovefile = new PatchFile(System.IO.Path.Combine(unflagLoveasedir, "mulp.bmp"), System.IO.Path.Combine(unflagLoveargetdir, "mulp.bmp"));
+            PatchFile unflagLovefile = new PatchFile(System.IO.Path.Combine(unflagLovebasedir, "mulp.bmp"), System.IO.Path.Combine(unflagLovetargetdir, "mulp.bmp"));
             unflagLovefiles.Add(unflagLovefile);
 
             // The shared potion.smd overwrites itBI196.smd on undo.
-            PatchFile unflagLovefile2 = new PatchFile(System.IO.Path.Combine(unflagLoveasedir, "potion.smd"), System.IO.Path.Combine(unflagLoveargetdir, "itBI196.smd"));
+            PatchFile unflagLovefile2 = new PatchFile(System.IO.Path.Combine(unflagLovebasedir, "potion.smd"), System.IO.Path.Combine(unflagLovetargetdir, "itBI196.smd"));
             unflagLovefiles.Add(unflagLovefile2);
 
             patch104.PatchFiles = unflagLovefiles;
@@ -2142,16 +2142,16 @@ namespace BrameRo.PTTool
 
             Patch patch106 = new Patch("unflagsad", "Some patch about stuff.");
 
-            string unflagSadasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagSadargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagSadbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagSadtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagSadfiles = new List<PatchFile>();
 
-            PatchFile unflagSadfile = new PatchFile(System.IO.Path.Combine(unflagSadasedir, "mulp.bmp"), System.IO.Path.Combine(unflagSadargetdir, "mulp.bmp"));
+            PatchFile unflagSadfile = new PatchFile(System.IO.Path.Combine(unflagSadbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagSadtargetdir, "mulp.bmp"));
             unflagSadfiles.Add(unflagSadfile);
 
             // The shared potion.smd overwrites itBI197.smd on undo.
-            PatchFile unflagSadfile2 = new PatchFile(System.IO.Path.Combine(unflagSadasedir, "potion.smd"), System.IO.Path.Combine(unflagSadargetdir, "itBI197.smd"));
+            PatchFile unflagSadfile2 = new PatchFile(System.IO.Path.Combine(unflagSadbasedir, "potion.smd"), System.IO.Path.Combine(unflagSadtargetdir, "itBI197.smd"));
             unflagSadfiles.Add(unflagSadfile2);
 
             patch106.PatchFiles = unflagSadfiles;
@@ -2178,16 +2178,16 @@ namespace BrameRo.PTTool
 
             Patch patch108 = new Patch("unflagcute", "Some patch about stuff.");
 
-            string unflagCuteasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagCuteargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagCutebasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagCutetargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagCutefiles = new List<PatchFile>();
 
-            PatchFile unflagCutefile = new PatchFile(System.IO.Path.Combine(unflagCuteasedir, "mulp.bmp"), System.IO.Path.Combine(unflagCuteargetdir, "mulp.bmp"));
+            PatchFile unflagCutefile = new PatchFile(System.IO.Path.Combine(unflagCutebasedir, "mulp.bmp"), System.IO.Path.Combine(unflagCutetargetdir, "mulp.bmp"));
             unflagCutefiles.Add(unflagCutefile);
 
             // The shared potion.smd overwrites itBI198.smd on undo.
-            PatchFile unflagCutefile2 = new PatchFile(System.IO.Path.Combine(unflagCuteasedir, "potion.smd"), System.IO.Path.Combine(unflagCuteargetdir, "itBI198.smd"));
+            PatchFile unflagCutefile2 = new PatchFile(System.IO.Path.Combine(unflagCutebasedir, "potion.smd"), System.IO.Path.Combine(unflagCutetargetdir, "itBI198.smd"));
             unflagCutefiles.Add(unflagCutefile2);
 
             patch108.PatchFiles = unflagCutefiles;
@@ -2214,16 +2214,16 @@ namespace BrameRo.PTTool
 
             Patch patch110 = new Patch("unflagsheep", "Some patch about stuff.");
 
-            string unflagSheepasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagSheepargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagSheepbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagSheeptargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagSheepfiles = new List<PatchFile>();
 
-            PatchFile unflagSheepfile = new PatchFile(System.IO.Path.Combine(unflagSheepasedir, "mulp.bmp"), System.IO.Path.Combine(unflagSheepargetdir, "mulp.bmp"));
+            PatchFile unflagSheepfile = new PatchFile(System.IO.Path.Combine(unflagSheepbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagSheeptargetdir, "mulp.bmp"));
             unflagSheepfiles.Add(unflagSheepfile);
 
             // The shared potion.smd overwrites itBI515.smd on undo.
-            PatchFile unflagSheepfile2 = new PatchFile(System.IO.Path.Combine(unflagSheepasedir, "potion.smd"), System.IO.Path.Combine(unflagSheepargetdir, "itBI515.smd"));
+            PatchFile unflagSheepfile2 = new PatchFile(System.IO.Path.Combine(unflagSheepbasedir, "potion.smd"), System.IO.Path.Combine(unflagSheeptargetdir, "itBI515.smd"));
             unflagSheepfiles.Add(unflagSheepfile2);
 
             patch110.PatchFiles = unflagSheepfiles;
@@ -2250,16 +2250,16 @@ namespace BrameRo.PTTool
 
             Patch patch112 = new Patch("unflagexp", "Some patch about stuff.");
 
-            string unflagexpasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagexpargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagexpbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagexptargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagexpfiles = new List<PatchFile>();
 
-            PatchFile unflagexpfile = new PatchFile(System.IO.Path.Combine(unflagexpasedir, "mulp.bmp"), System.IO.Path.Combine(unflagexpargetdir, "mulp.bmp"));
+            PatchFile unflagexpfile = new PatchFile(System.IO.Path.Combine(unflagexpbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagexptargetdir, "mulp.bmp"));
             unflagexpfiles.Add(unflagexpfile);
 
             // The shared potion.smd overwrites itBI143.smd on undo.
-            PatchFile unflagexpfile2 = new PatchFile(System.IO.Path.Combine(unflagexpasedir, "potion.smd"), System.IO.Path.Combine(unflagexpargetdir, "itBI143.smd"));
+            PatchFile unflagexpfile2 = new PatchFile(System.IO.Path.Combine(unflagexpbasedir, "potion.smd"), System.IO.Path.Combine(unflagexptargetdir, "itBI143.smd"));
             unflagexpfiles.Add(unflagexpfile2);
 
             patch112.PatchFiles = unflagexpfiles;
@@ -2286,16 +2286,16 @@ namespace BrameRo.PTTool
 
             Patch patch114 = new Patch("unflagmprech", "Some patch about stuff.");
 
-            string unflagmprechasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagmprechargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagmprechbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagmprechtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagmprechfiles = new List<PatchFile>();
 
-            PatchFile unflagmprechfile = new PatchFile(System.IO.Path.Combine(unflagmprechasedir, "mulp.bmp"), System.IO.Path.Combine(unflagmprechargetdir, "mulp.bmp"));
+            PatchFile unflagmprechfile = new PatchFile(System.IO.Path.Combine(unflagmprechbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagmprechtargetdir, "mulp.bmp"));
             unflagmprechfiles.Add(unflagmprechfile);
 
             // The shared potion.smd overwrites itBI122.smd on undo.
-            PatchFile unflagmprechfile2 = new PatchFile(System.IO.Path.Combine(unflagmprechasedir, "potion.smd"), System.IO.Path.Combine(unflagmprechargetdir, "itBI122.smd"));
+            PatchFile unflagmprechfile2 = new PatchFile(System.IO.Path.Combine(unflagmprechbasedir, "potion.smd"), System.IO.Path.Combine(unflagmprechtargetdir, "itBI122.smd"));
             unflagmprechfiles.Add(unflagmprechfile2);
 
             patch114.PatchFiles = unflagmprechfiles;
@@ -2322,16 +2322,16 @@ namespace BrameRo.PTTool
 
             Patch patch116 = new Patch("unflagstmred", "Some patch about stuff.");
 
-            string unflagstmredasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagstmredargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagstmredbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagstmredtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagstmredfiles = new List<PatchFile>();
 
-            PatchFile unflagstmredfile = new PatchFile(System.IO.Path.Combine(unflagstmredasedir, "mulp.bmp"), System.IO.Path.Combine(unflagstmredargetdir, "mulp.bmp"));
+            PatchFile unflagstmredfile = new PatchFile(System.IO.Path.Combine(unflagstmredbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagstmredtargetdir, "mulp.bmp"));
             unflagstmredfiles.Add(unflagstmredfile);
 
             // The shared potion.smd overwrites itBI191.smd on undo.
-            PatchFile unflagstmredfile2 = new PatchFile(System.IO.Path.Combine(unflagstmredasedir, "potion.smd"), System.IO.Path.Combine(unflagstmredargetdir, "itBI191.smd"));
+            PatchFile unflagstmredfile2 = new PatchFile(System.IO.Path.Combine(unflagstmredbasedir, "potion.smd"), System.IO.Path.Combine(unflagstmredtargetdir, "itBI191.smd"));
             unflagstmredfiles.Add(unflagstmredfile2);
 
             patch116.PatchFiles = unflagstmredfiles;
@@ -2358,16 +2358,16 @@ namespace BrameRo.PTTool
 
             Patch patch118 = new Patch("unflagvmpcus", "Some patch about stuff.");
 
-            string unflagvmpcusasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagvmpcusargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagvmpcusbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagvmpcustargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagvmpcusfiles = new List<PatchFile>();
 
-            PatchFile unflagvmpcusfile = new PatchFile(System.IO.Path.Combine(unflagvmpcusasedir, "mulp.bmp"), System.IO.Path.Combine(unflagvmpcusargetdir, "mulp.bmp"));
+            PatchFile unflagvmpcusfile = new PatchFile(System.IO.Path.Combine(unflagvmpcusbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagvmpcustargetdir, "mulp.bmp"));
             unflagvmpcusfiles.Add(unflagvmpcusfile);
 
             // The shared potion.smd overwrites itBI120.smd on undo.
-            PatchFile unflagvmpcusfile2 = new PatchFile(System.IO.Path.Combine(unflagvmpcusasedir, "potion.smd"), System.IO.Path.Combine(unflagvmpcusargetdir, "itBI120.smd"));
+            PatchFile unflagvmpcusfile2 = new PatchFile(System.IO.Path.Combine(unflagvmpcusbasedir, "potion.smd"), System.IO.Path.Combine(unflagvmpcustargetdir, "itBI120.smd"));
             unflagvmpcusfiles.Add(unflagvmpcusfile2);
 
             patch118.PatchFiles = unflagvmpcusfiles;
@@ -2394,16 +2394,16 @@ namespace BrameRo.PTTool
 
             Patch patch120 = new Patch("unflagsprcus", "Some patch about stuff.");
 
-            string unflagsprcusasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagsprcusargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagsprcusbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagsprcustargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagsprcusfiles = new List<PatchFile>();
 
-            PatchFile unflagsprcusfile = new PatchFile(System.IO.Path.Combine(unflagsprcusasedir, "mulp.bmp"), System.IO.Path.Combine(unflagsprcusargetdir, "mulp.bmp"));
+            PatchFile unflagsprcusfile = new PatchFile(System.IO.Path.Combine(unflagsprcusbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagsprcustargetdir, "mulp.bmp"));
             unflagsprcusfiles.Add(unflagsprcusfile);
 
             // The shared potion.smd overwrites itBI188.smd on undo.
-            PatchFile unflagsprcusfile2 = new PatchFile(System.IO.Path.Combine(unflagsprcusasedir, "potion.smd"), System.IO.Path.Combine(unflagsprcusargetdir, "itBI188.smd"));
+            PatchFile unflagsprcusfile2 = new PatchFile(System.IO.Path.Combine(unflagsprcusbasedir, "potion.smd"), System.IO.Path.Combine(unflagsprcustargetdir, "itBI188.smd"));
             unflagsprcusfiles.Add(unflagsprcusfile2);
 
             patch120.PatchFiles = unflagsprcusfiles;
@@ -2432,16 +2432,16 @@ namespace BrameRo.PTTool
 
             Patch patch122 = new Patch("unflagphoenix", "Some patch about stuff.");
 
-            string unflagphoenixasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagphoenixargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagphoenixbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagphoenixtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagphoenixfiles = new List<PatchFile>();
 
-            PatchFile unflagphoenixfile = new PatchFile(System.IO.Path.Combine(unflagphoenixasedir, "mulp.bmp"), System.IO.Path.Combine(unflagphoenixargetdir, "mulp.bmp"));
+            PatchFile unflagphoenixfile = new PatchFile(System.IO.Path.Combine(unflagphoenixbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagphoenixtargetdir, "mulp.bmp"));
             unflagphoenixfiles.Add(unflagphoenixfile);
 
             // The shared potion.smd overwrites itbi132.smd on undo.
-            PatchFile unflagphoenixfile2 = new PatchFile(System.IO.Path.Combine(unflagphoenixasedir, "potion.smd"), System.IO.Path.Combine(unflagphoenixargetdir, "itbi132.smd"));
+            PatchFile unflagphoenixfile2 = new PatchFile(System.IO.Path.Combine(unflagphoenixbasedir, "potion.smd"), System.IO.Path.Combine(unflagphoenixtargetdir, "itbi132.smd"));
             unflagphoenixfiles.Add(unflagphoenixfile2);
 
             patch122.PatchFiles = unflagphoenixfiles;
@@ -2468,18 +2468,18 @@ namespace BrameRo.PTTool
 
             Patch patch124 = new Patch("unflagforcesnake", "Some patch about stuff.");
 
-            string unflagforcesnakeasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagforcesnakeargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagforcesnakebasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagforcesnaketargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagforcesnakefiles = new List<PatchFile>();
 
             // The forcesnake undo has its own sources. snakefo.tga is copied under its own name,
             // and snakefo.smd replaces itBC135.smd. It does not use the shared potion.smd.
-            PatchFile unflagforcesnakefile = new PatchFile(System.IO.Path.Combine(unflagforcesnakeasedir, "snakefo.tga"), System.IO.Path.Combine(unflagforcesnakeargetdir, "snakefo.tga"));
+            PatchFile unflagforcesnakefile = new PatchFile(System.IO.Path.Combine(unflagforcesnakebasedir, "snakefo.tga"), System.IO.Path.Combine(unflagforcesnaketargetdir, "snakefo.tga"));
             unflagforcesnakefiles.Add(unflagforcesnakefile);
 
             // The source and target names differ: snakefo.smd is written as itBC135.smd.
-            PatchFile unflagforcesnakefile2 = new PatchFile(System.IO.Path.Combine(unflagforcesnakeasedir, "snakefo.smd"), System.IO.Path.Combine(unflagforcesnakeargetdir, "itBC135.smd"));
+            PatchFile unflagforcesnakefile2 = new PatchFile(System.IO.Path.Combine(unflagforcesnakebasedir, "snakefo.smd"), System.IO.Path.Combine(unflagforcesnaketargetdir, "itBC135.smd"));
             unflagforcesnakefiles.Add(unflagforcesnakefile2);
 
             patch124.PatchFiles = unflagforcesnakefiles;
@@ -2506,16 +2506,16 @@ namespace BrameRo.PTTool
 
             Patch patch126 = new Patch("unflagscrollrb", "Some patch about stuff.");
 
-            string unflagscrollrbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagscrollrbargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagscrollrbbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagscrollrbtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagscrollrbfiles = new List<PatchFile>();
 
-            PatchFile unflagscrollrbfile = new PatchFile(System.IO.Path.Combine(unflagscrollrbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagscrollrbargetdir, "mulp.bmp"));
+            PatchFile unflagscrollrbfile = new PatchFile(System.IO.Path.Combine(unflagscrollrbbasedir, "mulp.bmp"), System.IO.Path.Combine(unflagscrollrbtargetdir, "mulp.bmp"));
             unflagscrollrbfiles.Add(unflagscrollrbfile);
 
             // The shared potion.smd overwrites itBI104.smd on undo.
-            PatchFile unflagscrollrbfile2 = new PatchFile(System.IO.Path.Combine(unflagscrollrbasedir, "potion.smd"), System.IO.Path.Combine(unflagscrollrbargetdir, "itBI104.smd"));
+            PatchFile unflagscrollrbfile2 = new PatchFile(System.IO.Path.Combine(unflagscrollrbbasedir, "potion.smd"), System.IO.Path.Combine(unflagscrollrbtargetdir, "itBI104.smd"));
             unflagscrollrbfiles.Add(unflagscrollrbfile2);
 
             patch126.PatchFiles = unflagscrollrbfiles;
@@ -2528,14 +2528,14 @@ namespace BrameRo.PTTool
             // The three EoA patches use mixed-case keys, "flagEoAm", "flagEoAh" and "flagEoAs",
             // with items itBI272 to itBI274. Lookups must match this exact casing.
             string flageoam1basedir = System.IO.Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events");
-            string flageoam1argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string flageoam1targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> flageoam1files = new List<PatchFile>();
 
-            PatchFile flageoam1file = new PatchFile(System.IO.Path.Combine(flageoam1basedir, "itBI272.bmp"), System.IO.Path.Combine(flageoam1argetdir, "itBI272.bmp"));
+            PatchFile flageoam1file = new PatchFile(System.IO.Path.Combine(flageoam1basedir, "itBI272.bmp"), System.IO.Path.Combine(flageoam1targetdir, "itBI272.bmp"));
             flageoam1files.Add(flageoam1file);
 
-            PatchFile flageoam1file2 = new PatchFile(System.IO.Path.Combine(flageoam1basedir, "itBI272.smd"), System.IO.Path.Combine(flageoam1argetdir, "itBI272.smd"));
+            PatchFile flageoam1file2 = new PatchFile(System.IO.Path.Combine(flageoam1basedir, "itBI272.smd"), System.IO.Path.Combine(flageoam1targetdir, "itBI272.smd"));
             flageoam1files.Add(flageoam1file2);
 
             patch127.PatchFiles = flageoam1files;
@@ -2544,13 +2544,13 @@ namespace BrameRo.PTTool
 
             Patch patch128 = new Patch("unflagEoAm", "Some patch about stuff.");
 
-            string unflageoam1sedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflageoam1argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflageoam1basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflageoam1targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflageoam1files = new List<PatchFile>();
 
             // This restores only itBI272.smd. The bitmap written by flagEoAm stays in DropItem.
-            PatchFile unflageoam1file = new PatchFile(System.IO.Path.Combine(unflageoam1sedir, "itBI272.smd"), System.IO.Path.Combine(unflageoam1argetdir, "itBI272.smd"));
+            PatchFile unflageoam1file = new PatchFile(System.IO.Path.Combine(unflageoam1basedir, "itBI272.smd"), System.IO.Path.Combine(unflageoam1targetdir, "itBI272.smd"));
             unflageoam1files.Add(unflageoam1file);
 
             patch128.PatchFiles = unflageoam1files;
@@ -2561,14 +2561,14 @@ namespace BrameRo.PTTool
             Patch patch129 = new Patch("flagEoAh", "Some patch about stuff.");
 
             string flageoam2basedir = System.IO.Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events");
-            string flageoam2argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string flageoam2targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> flageoam2files = new List<PatchFile>();
 
-            PatchFile flageoam2file = new PatchFile(System.IO.Path.Combine(flageoam2basedir, "itBI273.bmp"), System.IO.Path.Combine(flageoam2argetdir, "itBI273.bmp"));
+            PatchFile flageoam2file = new PatchFile(System.IO.Path.Combine(flageoam2basedir, "itBI273.bmp"), System.IO.Path.Combine(flageoam2targetdir, "itBI273.bmp"));
             flageoam2files.Add(flageoam2file);
 
-            PatchFile flageoam2file2 = new PatchFile(System.IO.Path.Combine(flageoam2basedir, "itBI273.smd"), System.IO.Path.Combine(flageoam2argetdir, "itBI273.smd"));
+            PatchFile flageoam2file2 = new PatchFile(System.IO.Path.Combine(flageoam2basedir, "itBI273.smd"), System.IO.Path.Combine(flageoam2targetdir, "itBI273.smd"));
             flageoam2files.Add(flageoam2file2);
 
             patch129.PatchFiles = flageoam2files;
@@ -2577,12 +2577,12 @@ namespace BrameRo.PTTool
 
             Patch patch130 = new Patch("unflagEoAh", "Some patch about stuff.");
 
-            string unflageoam2sedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflageoam2argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflageoam2basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflageoam2targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflageoam2files = new List<PatchFile>();
 
-            PatchFile unflageoam2file = new PatchFile(System.IO.Path.Combine(unflageoam2sedir, "itBI273.smd"), System.IO.Path.Combine(unflageoam2argetdir, "itBI273.smd"));
+            PatchFile unflageoam2file = new PatchFile(System.IO.Path.Combine(unflageoam2basedir, "itBI273.smd"), System.IO.Path.Combine(unflageoam2targetdir, "itBI273.smd"));
             unflageoam2files.Add(unflageoam2file);
 
             patch130.PatchFiles = unflageoam2files;
@@ -2593,14 +2593,14 @@ namespace BrameRo.PTTool
             Patch patch131 = new Patch("flagEoAs", "Some patch about stuff.");
 
             string flageoam3basedir = System.IO.Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events");
-            string flageoam3argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string flageoam3targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> flageoam3files = new List<PatchFile>();
 
-            PatchFile flageoam3file = new PatchFile(System.IO.Path.Combine(flageoam3basedir, "itBI274.bmp"), System.IO.Path.Combine(flageoam3argetdir, "itBI274.bmp"));
+            PatchFile flageoam3file = new PatchFile(System.IO.Path.Combine(flageoam3basedir, "itBI274.bmp"), System.IO.Path.Combine(flageoam3targetdir, "itBI274.bmp"));
             flageoam3files.Add(flageoam3file);
 
-            PatchFile flageoam3file2 = new PatchFile(System.IO.Path.Combine(flageoam3basedir, "itBI274.smd"), System.IO.Path.Combine(flageoam3argetdir, "itBI274.smd"));
+            PatchFile flageoam3file2 = new PatchFile(System.IO.Path.Combine(flageoam3basedir, "itBI274.smd"), System.IO.Path.Combine(flageoam3targetdir, "itBI274.smd"));
             flageoam3files.Add(flageoam3file2);
 
             patch131.PatchFiles = flageoam3files;
@@ -2609,12 +2609,12 @@ namespace BrameRo.PTTool
 
             Patch patch132 = new Patch("unflagEoAs", "Some patch about stuff.");
 
-            string unflageoam3sedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflageoam3argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflageoam3basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflageoam3targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflageoam3files = new List<PatchFile>();
 
-            PatchFile unflageoam3file = new PatchFile(System.IO.Path.Combine(unflageoam3sedir, "itBI274.smd"), System.IO.Path.Combine(unflageoam3argetdir, "itBI274.smd"));
+            PatchFile unflageoam3file = new PatchFile(System.IO.Path.Combine(unflageoam3basedir, "itBI274.smd"), System.IO.Path.Combine(unflageoam3targetdir, "itBI274.smd"));
             unflageoam3files.Add(unflageoam3file);
 
             patch132.PatchFiles = unflageoam3files;
@@ -2649,16 +2649,16 @@ namespace BrameRo.PTTool
 
             Patch patch134 = new Patch("unflagsantarm", "Some patch about stuff.");
 
-            string unflagsantarmasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagsantarmargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagsantarmbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagsantarmtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagsantarmfiles = new List<PatchFile>();
 
             // The undo restores both models, itda162.smd and itda262.smd, and neither bitmap.
-            PatchFile unflagsantarmfile = new PatchFile(System.IO.Path.Combine(unflagsantarmasedir, "itda162.smd"), System.IO.Path.Combine(unflagsantarmargetdir, "itda162.smd"));
+            PatchFile unflagsantarmfile = new PatchFile(System.IO.Path.Combine(unflagsantarmbasedir, "itda162.smd"), System.IO.Path.Combine(unflagsantarmtargetdir, "itda162.smd"));
             unflagsantarmfiles.Add(unflagsantarmfile);
 
-            PatchFile unflagsantarmfile2 = new PatchFile(System.IO.Path.Combine(unflagsantarmasedir, "itda262.smd"), System.IO.Path.Combine(unflagsantarmargetdir, "itda262.smd"));
+            PatchFile unflagsantarmfile2 = new PatchFile(System.IO.Path.Combine(unflagsantarmbasedir, "itda262.smd"), System.IO.Path.Combine(unflagsantarmtargetdir, "itda262.smd"));
             unflagsantarmfiles.Add(unflagsantarmfile2);
 
             patch134.PatchFiles = unflagsantarmfiles;
@@ -2692,15 +2692,15 @@ namespace BrameRo.PTTool
 
             Patch patch136 = new Patch("unflagsantarf", "Some patch about stuff.");
 
-            string unflagsantarfasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagsantarfargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagsantarfbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagsantarftargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagsantarffiles = new List<PatchFile>();
 
-            PatchFile unflagsantarffile = new PatchFile(System.IO.Path.Combine(unflagsantarfasedir, "itda163.smd"), System.IO.Path.Combine(unflagsantarfargetdir, "itda163.smd"));
+            PatchFile unflagsantarffile = new PatchFile(System.IO.Path.Combine(unflagsantarfbasedir, "itda163.smd"), System.IO.Path.Combine(unflagsantarftargetdir, "itda163.smd"));
             unflagsantarffiles.Add(unflagsantarffile);
 
-            PatchFile unflagsantarffile2 = new PatchFile(System.IO.Path.Combine(unflagsantarfasedir, "itda263.smd"), System.IO.Path.Combine(unflagsantarfargetdir, "itda263.smd"));
+            PatchFile unflagsantarffile2 = new PatchFile(System.IO.Path.Combine(unflagsantarfbasedir, "itda263.smd"), System.IO.Path.Combine(unflagsantarftargetdir, "itda263.smd"));
             unflagsantarffiles.Add(unflagsantarffile2);
 
             patch136.PatchFiles = unflagsantarffiles;
@@ -2734,15 +2734,15 @@ namespace BrameRo.PTTool
 
             Patch patch138 = new Patch("unflagsantagm", "Some patch about stuff.");
 
-            string unflagsantagmasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagsantagmargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagsantagmbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagsantagmtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagsantagmfiles = new List<PatchFile>();
 
-            PatchFile unflagsantagmfile = new PatchFile(System.IO.Path.Combine(unflagsantagmasedir, "itda176.smd"), System.IO.Path.Combine(unflagsantagmargetdir, "itda176.smd"));
+            PatchFile unflagsantagmfile = new PatchFile(System.IO.Path.Combine(unflagsantagmbasedir, "itda176.smd"), System.IO.Path.Combine(unflagsantagmtargetdir, "itda176.smd"));
             unflagsantagmfiles.Add(unflagsantagmfile);
 
-            PatchFile unflagsantagmfile2 = new PatchFile(System.IO.Path.Combine(unflagsantagmasedir, "itda276.smd"), System.IO.Path.Combine(unflagsantagmargetdir, "itda276.smd"));
+            PatchFile unflagsantagmfile2 = new PatchFile(System.IO.Path.Combine(unflagsantagmbasedir, "itda276.smd"), System.IO.Path.Combine(unflagsantagmtargetdir, "itda276.smd"));
             unflagsantagmfiles.Add(unflagsantagmfile2);
 
             patch138.PatchFiles = unflagsantagmfiles;
@@ -2776,15 +2776,15 @@ namespace BrameRo.PTTool
 
             Patch patch140 = new Patch("unflagsantagf", "Some patch about stuff.");
 
-            string unflagsantagfasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagsantagfargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagsantagfbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagsantagftargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagsantagffiles = new List<PatchFile>();
 
-            PatchFile unflagsantagffile = new PatchFile(System.IO.Path.Combine(unflagsantagfasedir, "itda177.smd"), System.IO.Path.Combine(unflagsantagfargetdir, "itda177.smd"));
+            PatchFile unflagsantagffile = new PatchFile(System.IO.Path.Combine(unflagsantagfbasedir, "itda177.smd"), System.IO.Path.Combine(unflagsantagftargetdir, "itda177.smd"));
             unflagsantagffiles.Add(unflagsantagffile);
 
-            PatchFile unflagsantagffile2 = new PatchFile(System.IO.Path.Combine(unflagsantagfasedir, "itda277.smd"), System.IO.Path.Combine(unflagsantagfargetdir, "itda277.smd"));
+            PatchFile unflagsantagffile2 = new PatchFile(System.IO.Path.Combine(unflagsantagfbasedir, "itda277.smd"), System.IO.Path.Combine(unflagsantagftargetdir, "itda277.smd"));
             unflagsantagffiles.Add(unflagsantagffile2);
 
             patch140.PatchFiles = unflagsantagffiles;
@@ -2796,15 +2796,15 @@ namespace BrameRo.PTTool
 
             // The Christmas box is split over two flag patches. This first one writes the bitmap
             // and model into DropItem like the other event flags.
-            string flagChristmasbox1sedir = System.IO.Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events");
-            string flagChristmasbox1argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string flagChristmasbox1basedir = System.IO.Path.Combine(Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events");
+            string flagChristmasbox1targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> flagChristmasbox1files = new List<PatchFile>();
 
-            PatchFile flagChristmasbox1file = new PatchFile(System.IO.Path.Combine(flagChristmasbox1sedir, "itSP233.bmp"), System.IO.Path.Combine(flagChristmasbox1argetdir, "itSP233.bmp"));
+            PatchFile flagChristmasbox1file = new PatchFile(System.IO.Path.Combine(flagChristmasbox1basedir, "itSP233.bmp"), System.IO.Path.Combine(flagChristmasbox1targetdir, "itSP233.bmp"));
             flagChristmasbox1files.Add(flagChristmasbox1file);
 
-            PatchFile flagChristmasbox1file2 = new PatchFile(System.IO.Path.Combine(flagChristmasbox1sedir, "itSP233.smd"), System.IO.Path.Combine(flagChristmasbox1argetdir, "itSP233.smd"));
+            PatchFile flagChristmasbox1file2 = new PatchFile(System.IO.Path.Combine(flagChristmasbox1basedir, "itSP233.smd"), System.IO.Path.Combine(flagChristmasbox1targetdir, "itSP233.smd"));
             flagChristmasbox1files.Add(flagChristmasbox1file2);
 
             patch141.PatchFiles = flagChristmasbox1files;
@@ -2816,12 +2816,12 @@ namespace BrameRo.PTTool
             // The second Christmas box flag reads from the nested events\Event folder. It writes
             // only a bitmap, into Sinimage\Event rather than Items\DropItem. Its file has the same
             // name as the DropItem bitmap of the first one but lands in a different folder.
-            string flagChristmasbox2sedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "Event" });
-            string flagChristmasbox2argetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Event" });
+            string flagChristmasbox2basedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "Event" });
+            string flagChristmasbox2targetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Event" });
 
             List<PatchFile> flagChristmasbox2files = new List<PatchFile>();
 
-            PatchFile flagChristmasbox2file = new PatchFile(System.IO.Path.Combine(flagChristmasbox2sedir, "itSP233.bmp"), System.IO.Path.Combine(flagChristmasbox2argetdir, "itSP233.bmp"));
+            PatchFile flagChristmasbox2file = new PatchFile(System.IO.Path.Combine(flagChristmasbox2basedir, "itSP233.bmp"), System.IO.Path.Combine(flagChristmasbox2targetdir, "itSP233.bmp"));
             flagChristmasbox2files.Add(flagChristmasbox2file);
 
             patch142.PatchFiles = flagChristmasbox2files;
@@ -2834,12 +2834,12 @@ namespace BrameRo.PTTool
             // does not hold here: there is no unflagchristmasbox1 or unflagchristmasbox2 key.
             Patch patch143 = new Patch("unflagchristmasbox", "Some patch about stuff.");
 
-            string unflagChristmasboxsedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
-            string unflagChristmasboxargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
+            string unflagChristmasboxbasedir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), "PTtoolFiles", "flags", "events", "unflag" });
+            string unflagChristmasboxtargetdir = System.IO.Path.Combine(new string[] { Functions.GetAssemblyDirectory(), folderpath, "image", "Sinimage", "Items", "DropItem" });
 
             List<PatchFile> unflagChristmasboxfiles = new List<PatchFile>();
 
-            PatchFile unflagChristmasboxfile = new PatchFile(System.IO.Path.Combine(unflagChristmasboxsedir, "itSP233.smd"), System.IO.Path.Combine(unflagChristmasboxargetdir, "itSP233.smd"));
+            PatchFile unflagChristmasboxfile = new PatchFile(System.IO.Path.Combine(unflagChristmasboxbasedir, "itSP233.smd"), System.IO.Path.Combine(unflagChristmasboxtargetdir, "itSP233.smd"));
             unflagChristmasboxfiles.Add(unflagChristmasboxfile);
 
             patch143.PatchFiles = unflagChristmasboxfiles;
@@ -2857,11 +2857,11 @@ namespace BrameRo.PTTool
             // The order follows Dictionary enumeration, which Dictionary does not guarantee, so
             // callers that show or compare the list should sort it themselves. Enumerating while
             // another thread adds or removes entries throws InvalidOperationException.
-            foreach (KeyValuePair<string, Patch> pnvp in patches)
+            foreach (KeyValuePair<string, Patch> entry in patches)
             {
-                if (pnvp.Value.Applied)
+                if (entry.Value.Applied)
                 {
-                    returned_patches.Add(pnvp.Value);
+                    returned_patches.Add(entry.Value);
                 }
             }
             return returned_patches;
