@@ -12,7 +12,7 @@ namespace BrameRo.PTTool
         /// </summary>
         private void InitializeComponentPart4()
         {
-            ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MainForm));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
             this.cmbRebirth.Items.AddRange(new object[]
             {
                 "",
@@ -364,7 +364,7 @@ namespace BrameRo.PTTool
             this.cmbDeadly.Name = "cmbDeadly";
             this.cmbDeadly.Size = new Size(44, 20);
             this.cmbDeadly.TabIndex = 1701;
-            this.pictureBox5.Image = (Image)componentResourceManager.GetObject("pictureBox5.Image");
+            this.pictureBox5.Image = (Image)resources.GetObject("pictureBox5.Image");
             this.pictureBox5.Location = new Point(22, 38);
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.Size = new Size(244, 128);
